@@ -165,7 +165,7 @@ namespace Programa_ELUt
         /// </summary>
         private void CalcFleTot()
         {
-            if (tipoDeSeccao == TipoDeSeccao.Rectangular) //secção rectangular
+            if (tipoDeSeccao == TipoDeSeccao.Rect) //secção rectangular
             {
                 // Both the uncracked and the cracked section are always solved under the
                 // quasi-permanent N and M with the long-term modular ratio; dzeta decides later
@@ -217,7 +217,7 @@ namespace Programa_ELUt
         {
             // The tc stage repeats the total stage with the moment and axial force at tc and the
             // modular ratio at tc.
-            if (tipoDeSeccao == TipoDeSeccao.Rectangular) //secção rectangular
+            if (tipoDeSeccao == TipoDeSeccao.Rect) //secção rectangular
             {
                 TensRectNFiss tensRectConst = new TensRectNFiss(dadosRect, solicitacao, betao, aco, propDef.NTc, propDef.MTc,
                     propBetaoTc.CoefHomogen, ref registoNulo, "deform");
@@ -457,7 +457,7 @@ namespace Programa_ELUt
         /// </summary>
         private void VerifDzetaConst()
         {
-            if (tipoDeSeccao == TipoDeSeccao.Rectangular) //secção rectangular
+            if (tipoDeSeccao == TipoDeSeccao.Rect) //secção rectangular
             {
                 // The rectangular branch passes MTc as the axial force and compares against MTc,
                 // while the T branch uses the quasi-permanent N and M.

@@ -77,7 +77,7 @@ namespace Programa_ELUt {
         void MostrarFiss() {
             
             // Every non-rectangular section uses the FendT diagrams.
-            if (tipoDeSeccao == TipoDeSeccao.Rectangular) {
+            if (tipoDeSeccao == TipoDeSeccao.Rect) {
                 switch (solicitacao) {
                 case Solicitacao.FCcomp:
                     bmp = Properties.Resources.FendRectFCComp;

@@ -53,7 +53,7 @@ namespace Programa_ELUt
         {
             this.InitializeComponent();
             // Construtor for rectangular sections: dadosT stays null, so tipSecIn is expected to
-            // be TipoDeSeccao.RECT.
+            // be TipoDeSeccao.Rect.
             tipoDeSeccao = tipSecIn;
             solicitacao = solicitIn;
             dadosRect = dadosRectIn;
@@ -78,7 +78,7 @@ namespace Programa_ELUt
             Betao betIn, Esforcos esfIn, bool fissIn, VerifTens verTensIn, Registo regIn)
         {
             // Here dadosRect stays null, so tipSecIn is expected to be other than
-            // TipoDeSeccao.RECT.
+            // TipoDeSeccao.Rect.
             this.InitializeComponent();
             tipoDeSeccao = tipSecIn;
             solicitacao = solicitIn;
@@ -110,7 +110,7 @@ namespace Programa_ELUt
             this.rbCarTI.Checked = true;
 
             // Desenhar o esquema de tensões
-            if (tipoDeSeccao == TipoDeSeccao.RECT)
+            if (tipoDeSeccao == TipoDeSeccao.Rect)
             {
                 esquemaForTensRect = new EsquemaForTensRect(pbTensEsquema, dadosRect, solicitacao, verifTens.Tensoes[0], fiss);
                 Bitmap bitMapEsqForTens = esquemaForTensRect.Bitmap;
@@ -142,7 +142,7 @@ namespace Programa_ELUt
         private void rbCarTI_CheckedChanged(object sender, EventArgs e)
         {
             // Desenhar o esquema de tensões
-            if (tipoDeSeccao == TipoDeSeccao.RECT)
+            if (tipoDeSeccao == TipoDeSeccao.Rect)
             {
                 esquemaForTensRect = new EsquemaForTensRect(pbTensEsquema, dadosRect, solicitacao, verifTens.Tensoes[0], fiss);
                 Bitmap bitMapEsqForTens = esquemaForTensRect.Bitmap;
@@ -163,7 +163,7 @@ namespace Programa_ELUt
         private void rbFreqTI_CheckedChanged(object sender, EventArgs e)
         {
             // Desenhar o esquema de tensões
-            if (tipoDeSeccao == TipoDeSeccao.RECT)
+            if (tipoDeSeccao == TipoDeSeccao.Rect)
             {
                 esquemaForTensRect = new EsquemaForTensRect(pbTensEsquema, dadosRect, solicitacao, verifTens.Tensoes[1], fiss);
                 Bitmap bitMapEsqForTens = esquemaForTensRect.Bitmap;
@@ -183,7 +183,7 @@ namespace Programa_ELUt
         private void rbQPermTI_CheckedChanged(object sender, EventArgs e)
         {
             // Desenhar o esquema de tensões
-            if (tipoDeSeccao == TipoDeSeccao.RECT)
+            if (tipoDeSeccao == TipoDeSeccao.Rect)
             {
                 esquemaForTensRect = new EsquemaForTensRect(pbTensEsquema, dadosRect, solicitacao, verifTens.Tensoes[2], fiss);
                 Bitmap bitMapEsqForTens = esquemaForTensRect.Bitmap;
@@ -203,7 +203,7 @@ namespace Programa_ELUt
         private void rbConstTc_CheckedChanged(object sender, EventArgs e)
         {
             // Desenhar o esquema de tensões
-            if (tipoDeSeccao == TipoDeSeccao.RECT)
+            if (tipoDeSeccao == TipoDeSeccao.Rect)
             {
                 esquemaForTensRect = new EsquemaForTensRect(pbTensEsquema, dadosRect, solicitacao, verifTens.Tensoes[3], fiss);
                 Bitmap bitMapEsqForTens = esquemaForTensRect.Bitmap;
@@ -223,7 +223,7 @@ namespace Programa_ELUt
         private void rbCarTInf_CheckedChanged(object sender, EventArgs e)
         {
             // Desenhar o esquema de tensões
-            if (tipoDeSeccao == TipoDeSeccao.RECT)
+            if (tipoDeSeccao == TipoDeSeccao.Rect)
             {
                 esquemaForTensRect = new EsquemaForTensRect(pbTensEsquema, dadosRect, solicitacao, verifTens.Tensoes[4], fiss);
                 Bitmap bitMapEsqForTens = esquemaForTensRect.Bitmap;
@@ -243,7 +243,7 @@ namespace Programa_ELUt
         private void rbFreqTInf_CheckedChanged(object sender, EventArgs e)
         {
             // Desenhar o esquema de tensões
-            if (tipoDeSeccao == TipoDeSeccao.RECT)
+            if (tipoDeSeccao == TipoDeSeccao.Rect)
             {
                 esquemaForTensRect = new EsquemaForTensRect(pbTensEsquema, dadosRect, solicitacao, verifTens.Tensoes[5], fiss);
                 Bitmap bitMapEsqForTens = esquemaForTensRect.Bitmap;
@@ -263,7 +263,7 @@ namespace Programa_ELUt
         private void rbQPermTInf_CheckedChanged(object sender, EventArgs e)
         {
             // Desenhar o esquema de tensões
-            if (tipoDeSeccao == TipoDeSeccao.RECT)
+            if (tipoDeSeccao == TipoDeSeccao.Rect)
             {
                 esquemaForTensRect = new EsquemaForTensRect(pbTensEsquema, dadosRect, solicitacao, verifTens.Tensoes[6], fiss);
                 Bitmap bitMapEsqForTens = esquemaForTensRect.Bitmap;

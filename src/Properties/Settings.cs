@@ -1,3 +1,5 @@
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Programa_ELUt.Tests")]
+
 namespace Programa_ELUt.Properties
 {
     /// <summary>

@@ -56,7 +56,7 @@ namespace Programa_ELUt
         private bool fendApl;
         private bool defApl;
 
-        //Imprimir Sucedido
+        //Falha ao criar o ficheiro
         private bool impCriar;
 
         //Nome do ficheiro
@@ -109,7 +109,7 @@ namespace Programa_ELUt
 
             this.fileName = fileNameIn;
 
-            // Starts false. The Word path sets it to true if Document.Process throws.
+            // Starts false. CreateWordFile or CreatePdfFile sets it to true when Document.Process fails.
             this.impCriar = false;
 
             // The dictionary must be fully filled before CreateWordFile or CreatePdfFile runs,
@@ -126,6 +126,12 @@ namespace Programa_ELUt
                 CreatePdfFile();
         }
         #endregion construtor
+
+        /// <summary>True when the report file could not be written.</summary>
+        public bool ImpCriar
+        {
+            get { return impCriar; }
+        }
 
         #region metodos auxiliares
 
@@ -444,11 +450,11 @@ namespace Programa_ELUt
             try
             {
                 // The template MyDocument.docx is read from the folder that holds the executable.
-                Document.Process(System.IO.Path.GetDirectoryName(Application.ExecutablePath) + "/MyDocument.docx", fileName, "PDF", dKeywords, "<<Imagem>>");
-                impCriar = false;
+                impCriar = !Document.Process(System.IO.Path.GetDirectoryName(Application.ExecutablePath) + "/MyDocument.docx", fileName, "PDF", dKeywords, "<<Imagem>>");
             }
             catch
             {
+                impCriar = true;
             }
         }
 
@@ -457,8 +463,7 @@ namespace Programa_ELUt
         {
             try
             {
-                Document.Process(System.IO.Path.GetDirectoryName(Application.ExecutablePath) + "/MyDocument.docx", fileName, "Word", dKeywords, "<<Imagem>>");
-                impCriar = false;
+                impCriar = !Document.Process(System.IO.Path.GetDirectoryName(Application.ExecutablePath) + "/MyDocument.docx", fileName, "Word", dKeywords, "<<Imagem>>");
             }
             catch
             {

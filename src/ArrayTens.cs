@@ -67,9 +67,9 @@ namespace Programa_ELUt
             // gives empty arrays.
             for (int i = 0; i <= arrayTensRect.Length - 1; i++)
             {
-                // This holds the index, not the load value. Element i was built with a load
-                // magnitude of i + 1, so the axis is offset by one.
-                arrayNorM[i] = Convert.ToDouble(i);
+                // Element i was built with a load magnitude of i + 1, so that is its place on the
+                // axis.
+                arrayNorM[i] = Convert.ToDouble(i + 1);
                 arrayX[i] = arrayTensRect[i].X;
 
                 arraySigmaCSup[i] = arrayTensRect[i].SigmaCSup;
@@ -94,7 +94,7 @@ namespace Programa_ELUt
 
             for (int i = 0; i <= arrayTensT.Length - 1; i++)
             {
-                arrayNorM[i] = Convert.ToDouble(i);
+                arrayNorM[i] = Convert.ToDouble(i + 1);
                 arrayX[i] = arrayTensT[i].X;
 
                 arraySigmaCSup[i] = arrayTensT[i].SigmaCSup;

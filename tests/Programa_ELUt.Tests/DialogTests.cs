@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
 using Xunit;
 
 namespace Programa_ELUt.Tests
@@ -70,6 +71,47 @@ namespace Programa_ELUt.Tests
             Assert.Equal("-", dados.Dono);
             Assert.Equal("-", dados.Local);
             Assert.Equal(data, dados.Data);
+        }
+
+        // The chart dialog for a rectangular section, with the arrays CreateArrayTens makes for
+        // the given forces, as btGrafTens_Click builds it.
+        static Chart ShowGrafTens(Solicitacao solicitacao, double n, double m)
+        {
+            var dadosRect = new DadosRect();
+            var betao = new Betao(RC.Concrete.GetConcrete("C30/37"), "C30/37");
+            var aco = new Aco(RC.Steel.GetSteel("A400"), "A400");
+            var esforcos = new Esforcos { NCombCar = n, MCombCar = m };
+            var parametros = new Parametros(TipoDeSeccao.Rect, dadosRect);
+            var loop = new CreateArrayTens(Convert.ToInt32(n), Convert.ToInt32(m), solicitacao, dadosRect, betao, aco,
+                esforcos, parametros, aco.Es / betao.Ecm);
+            var form = new FormGrafTens(loop.ArrayTensN, loop.ArrayTensM, solicitacao, dadosRect, esforcos, TipoDeSeccao.Rect);
+            form.Show();
+            Application.DoEvents();
+            return (Chart)form.Controls.Find("Chart", true)[0];
+        }
+
+        const string MonoChart = "Mono's System.Windows.Forms.DataVisualization is a stub: Chart.Titles is null and " +
+            "Series.Add, ChartAreas.Add and Points.AddXY throw NotImplementedException";
+
+        [Fact(Skip = MonoChart)]
+        public void BendingChartHasOnePointPerMomentStep()
+        {
+            Chart chart = ShowGrafTens(Solicitacao.FS, 0, 40);
+
+            Assert.Equal(5, chart.Series.Count);
+            Assert.All(chart.Series, s => Assert.Equal(40, s.Points.Count));
+            Assert.Equal(1, chart.Series[0].Points[0].XValue);
+            Assert.Equal(40, chart.Series[0].Points[39].XValue);
+        }
+
+        [Fact(Skip = MonoChart)]
+        public void AxialCompressionChartHasOnePointPerForceStep()
+        {
+            Chart chart = ShowGrafTens(Solicitacao.EAcomp, -120, 0);
+
+            Assert.Equal(5, chart.Series.Count);
+            Assert.All(chart.Series, s => Assert.Equal(120, s.Points.Count));
+            Assert.Equal(120, chart.Series[0].Points[119].XValue);
         }
     }
 }

@@ -25,9 +25,9 @@ namespace Programa_ELUt
             GetAllControls.FindControls(this, clist);
             setComponentsText();
 
-            // Reads Disclaimer_<language>.rtf from the program's folder (the application base, which
-            // is the test output folder under a test host); a missing file throws here.
-            rtbDisc.Rtf = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Disclaimer_" + language + ".rtf"));
+            // Reads Disclaimer_<language>.rtf from the executable's folder; a missing file throws
+            // here.
+            rtbDisc.Rtf = File.ReadAllText(Path.GetDirectoryName(Application.ExecutablePath) + "/Disclaimer_" + language + ".rtf");
 
             // Setting Checked to a new value fires chbAlrRead_CheckedChanged, which also saves the
             // settings; the Enabled lines cover the case where no event fires.

@@ -4,9 +4,6 @@ using System.Windows.Forms;
 using System.Resources;
 using System.Globalization;
 
-// The tests read and write project files through the internal Serializar.
-[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Programa_ELUt.Tests")]
-
 namespace Programa_ELUt
 {
     public partial class FormDadosElem : Form

@@ -42,6 +42,7 @@ namespace Programa_ELUt
             s = GetS(cimento);
             CalcPropert();
             utilEsEcm = true;
+            coefHomogen = esEcmT;
             // Es / (Es / ecmT), which gives back ecmT. It must follow CalcPropert, which sets
             // esEcmT.
             ecd = aco.Es / esEcmT;

@@ -11,6 +11,7 @@ namespace Programa_ELUt.Tests
         public void DialogsShowTheirTextsInTheChosenLanguage()
         {
             string saved = Settings.Default.Language;
+            Janela.PrepararFicheiros();
             try
             {
                 foreach (string language in new[] { "pt", "en" })
@@ -52,6 +53,7 @@ namespace Programa_ELUt.Tests
             try
             {
                 Settings.Default.IsDisclaimerNotRead = true;
+                Janela.PrepararFicheiros();
                 using (Form form = new FormDisclaimer())
                 {
                     form.Show();

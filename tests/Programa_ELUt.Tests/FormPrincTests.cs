@@ -1,0 +1,134 @@
+using System.IO;
+using System.Resources;
+using System.Globalization;
+using System.Windows.Forms;
+using Xunit;
+using static Programa_ELUt.Tests.Janela;
+
+namespace Programa_ELUt.Tests
+{
+    /// <summary>The main window: start, project files, forces and language.</summary>
+    public class FormPrincTests
+    {
+        [Fact]
+        public void Arranque_MostraJanelaComNovoElementoEPedeOsTermos()
+        {
+            FormPrinc janela = null;
+            var dialogos = Responder(AceitarTermos, () =>
+            {
+                janela = new FormPrinc();
+                janela.Show();
+                Application.DoEvents();
+            });
+
+            Assert.IsType<FormDisclaimer>(Assert.Single(dialogos));
+            Assert.True(janela.Visible);
+            Assert.Equal("C30/37", Controlo<ComboBox>(janela, "cmbClasseBetao").Text);
+            Assert.Equal("A400", Controlo<ComboBox>(janela, "cmbClasseAco").Text);
+            Assert.Equal("Rectangular", Controlo<ComboBox>(janela, "cmbGeometria").Text);
+            // The default forces are shown as magnitudes; compression is chosen.
+            Assert.Equal("300", Controlo<TextBox>(janela, "tbNCombCar").Text);
+            Assert.True(Controlo<RadioButton>(janela, "rbComp").Checked);
+            Assert.Equal(-300, Campo<Esforcos>(janela, "esforcos").NCombCar);
+            Assert.False(Campo<bool>(janela, "alterado"));
+            janela.Dispose();
+        }
+
+        [Fact]
+        public void Guardar_EArrancarComOFicheiro_DevolveTodosOsValores()
+        {
+            string ficheiro = Path.Combine(Path.GetTempPath(), "elemento_teste.xml");
+            File.Delete(ficheiro);
+            FormPrinc janela = Arrancar();
+            Controlo<ComboBox>(janela, "cmbGeometria").SelectedItem = "T";
+            Campo<DadosT>(janela, "dadosT").AltAlma = 0.6;
+            Controlo<ComboBox>(janela, "cmbClasseBetao").SelectedItem = "C40/50";
+            Controlo<ComboBox>(janela, "cmbClasseAco").SelectedItem = "A500";
+            Controlo<RadioButton>(janela, "rbTrac").Checked = true;
+            Controlo<TextBox>(janela, "tbMCombCar").Text = "55";
+            Controlo<TextBox>(janela, "tbNCombQPerm").Text = "120";
+            Campo<Parametros>(janela, "parametros").Rh = 65;
+            Campo<DadosElem>(janela, "dadosElem").Elemento = "Viga V1";
+            Responder(dialogo => EscolherFicheiro(dialogo, ficheiro, "Save"), () => Menu(janela, "menuItemGuardarComo"));
+            Assert.False(Campo<bool>(janela, "alterado"));
+            janela.Dispose();
+
+            FormPrinc aberta = Arrancar(ficheiro);
+            Assert.Equal("T", Controlo<ComboBox>(aberta, "cmbGeometria").Text);
+            Assert.Equal(TipoDeSeccao.EmT, Campo<TipoDeSeccao>(aberta, "tipoDeSeccao"));
+            Assert.Equal(0.6, Campo<DadosT>(aberta, "dadosT").AltAlma);
+            Assert.Equal("C40/50", Controlo<ComboBox>(aberta, "cmbClasseBetao").Text);
+            Assert.Equal(40, Campo<Betao>(aberta, "betao").Fck);
+            Assert.Equal("A500", Controlo<ComboBox>(aberta, "cmbClasseAco").Text);
+            Assert.True(Controlo<RadioButton>(aberta, "rbTrac").Checked);
+            Assert.Equal(Solicitacao.FCtrac, Campo<Solicitacao>(aberta, "solicitacao"));
+            Assert.Equal("55", Controlo<TextBox>(aberta, "tbMCombCar").Text);
+            Assert.Equal(120, Campo<Esforcos>(aberta, "esforcos").NCombQPerm);
+            Assert.Equal(65, Campo<Parametros>(aberta, "parametros").Rh);
+            Assert.Equal("Viga V1", Campo<DadosElem>(aberta, "dadosElem").Elemento);
+            Assert.False(Campo<bool>(aberta, "alterado"));
+            aberta.Dispose();
+            File.Delete(ficheiro);
+        }
+
+        [Theory]
+        [InlineData("abc")]     // not a number
+        [InlineData("-5")]      // compression is typed as a magnitude
+        public void Verificar_ComEsforcoMalIntroduzido_MostraMensagemESemResultados(string texto)
+        {
+            FormPrinc janela = Arrancar();
+            Controlo<TextBox>(janela, "tbNCombFreq").Text = texto;
+            string mensagem = null;
+            Responder(caixa => { mensagem = TextoMensagem(caixa); caixa.Close(); },
+                      () => Controlo<Button>(janela, "butVerif").PerformClick());
+
+            Assert.Equal("Não inseriu correctamente todos os esforços", mensagem);
+            Assert.False(Controlo<Panel>(janela, "panelELUt").Visible);
+            janela.Dispose();
+        }
+
+        [Fact]
+        public void Fechar_ComAlteracoes_CancelarMantemAJanelaAberta()
+        {
+            FormPrinc janela = Arrancar();
+            Controlo<TextBox>(janela, "tbMCombCar").Text = "45";
+            var caixas = Responder(caixa => Clicar(caixa, "Cancel"), () => janela.Close());
+
+            Assert.Single(caixas);
+            Assert.False(janela.IsDisposed);
+            Assert.True(Campo<bool>(janela, "alterado"));
+            janela.Dispose();
+        }
+
+        [Fact]
+        public void Idioma_MudaOsTextosMantemOsValoresEFicaGuardado()
+        {
+            var textos = new ResourceManager("Programa_ELUt.Resources.Idiomas.FormPrinc", typeof(FormPrinc).Assembly);
+            FormPrinc janela = Arrancar();
+            Controlo<ComboBox>(janela, "cmbClasseBetao").SelectedItem = "Person...";
+            Controlo<TextBox>(janela, "tbMCombCar").Text = "77";
+            try
+            {
+                Menu(janela, "menuItemIngles");
+                Assert.Equal(textos.GetString("Form_titulo", new CultureInfo("en")), janela.Text);
+                Assert.Equal(textos.GetString("menuItemNovo", new CultureInfo("en")), Campo<ToolStripMenuItem>(janela, "menuItemNovo").Text);
+                Assert.NotEqual(textos.GetString("menuItemNovo", new CultureInfo("pt")), Campo<ToolStripMenuItem>(janela, "menuItemNovo").Text);
+                Assert.Equal("Custom...", Controlo<ComboBox>(janela, "cmbClasseBetao").Text);
+                Assert.True(Campo<Betao>(janela, "betao").CaractPerso);
+                Assert.Equal("77", Controlo<TextBox>(janela, "tbMCombCar").Text);
+                Assert.Equal("en", Properties.Settings.Default.Language);
+
+                Menu(janela, "menuItemPortugues");
+                Assert.Equal(textos.GetString("Form_titulo", new CultureInfo("pt")), janela.Text);
+                Assert.Equal("Person...", Controlo<ComboBox>(janela, "cmbClasseBetao").Text);
+                Assert.Equal("pt", Properties.Settings.Default.Language);
+            }
+            finally
+            {
+                Properties.Settings.Default.Language = "pt";
+                Properties.Settings.Default.Save();
+                janela.Dispose();
+            }
+        }
+    }
+}

@@ -75,8 +75,6 @@ namespace Programa_ELUt
             // Controls must be gathered into clist before translating, because ChangeControlsText
             // only touches that list.
             GetAllControls.FindControls(this, clist);
-            // The constructor has already put the parameter text in; translating would blank it.
-            clist.Remove(rtbParam);
             setComponentsText();
         }
 

@@ -173,8 +173,6 @@ namespace Programa_ELUt
             // Controls must be collected into clist before setComponentsText runs, since
             // translation only covers that list.
             GetAllControls.FindControls(this, clist);
-            // The constructor has already put the parameter text in; translating would blank it.
-            clist.Remove(rtbParam);
 
             setComponentsText();
         }

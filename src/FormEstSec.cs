@@ -402,8 +402,6 @@ namespace Programa_ELUt
         {
             // clist must be filled before setComponentsText runs, or no control text is changed.
             GetAllControls.FindControls(this, clist);
-            // The constructors have already filled these; translating would blank them.
-            clist.RemoveAll(c => c == rtbParam || c == lbSigmaCInfVal || c == lbFctVal || c == lbFiss);
             setComponentsText();
         }
 

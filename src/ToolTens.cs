@@ -684,9 +684,6 @@ namespace Programa_ELUt
             // clist must be filled before setComponentsText, which translates the controls it
             // holds.
             GetAllControls.FindControls(this, clist);
-            // The constructor has already filled the text and combo boxes; translating them would
-            // blank them and clear the combo selections.
-            clist.RemoveAll(c => c is TextBox || c is ComboBox);
 
             setComponentsText();
             // Panels start hidden until the first successful verification.

@@ -360,8 +360,6 @@ namespace Programa_ELUt
             Settings.Default.Save();
             cul = CultureInfo.CreateSpecificCulture(language);
 
-            // Boxes and lists hold the element's values, not texts to translate.
-            clist.RemoveAll(c => c is TextBox || c is ComboBox);
             Text = res_man.GetString("Form_titulo", cul);
             SwitchLanguage.ChangeControlsText(clist, res_man, cul);
             SwitchLanguage.ChangeMenuItemsText(mlist, res_man, cul);

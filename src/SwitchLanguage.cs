@@ -22,9 +22,10 @@ namespace Programa_ELUt
             {
                 try
                 {
-                    // GetString returns null for a missing key without throwing, which leaves Text
-                    // empty.
-                    ctrl.Text = rm.GetString(ctrl.Name, cul);
+                    // GetString returns null for a missing key without throwing; such a control
+                    // (a value put in by code) keeps its text.
+                    string texto = rm.GetString(ctrl.Name, cul);
+                    if (texto != null) ctrl.Text = texto;
                 }
                 catch
                 {

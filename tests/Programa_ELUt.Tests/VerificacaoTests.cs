@@ -1,0 +1,117 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using static Programa_ELUt.Tests.Janela;
+
+namespace Programa_ELUt.Tests
+{
+    /// <summary>
+    /// The serviceability check from the main window's Verify button, against values worked out
+    /// by hand for C30/37, A400 and the default sections (t0 = 28 days, so Ec(t0) = Ecm).
+    /// </summary>
+    public class VerificacaoTests
+    {
+        static readonly double Alfa = 200 / (22 * Math.Pow(3.8, 0.3));                 // Es / Ecm = 6.09
+        static readonly double AsInf = 4 * Math.PI * 0.008 * 0.008, AsSup = 2 * Math.PI * 0.006 * 0.006;
+
+        static FormPrinc Verificar(string seccao, bool comN, bool comM, bool traccao, string n, string m)
+        {
+            FormPrinc janela = Arrancar();
+            Controlo<ComboBox>(janela, "cmbGeometria").SelectedItem = seccao;
+            Controlo<CheckBox>(janela, "chbN").Checked = comN;
+            Controlo<CheckBox>(janela, "chbM").Checked = comM;
+            Controlo<RadioButton>(janela, traccao ? "rbTrac" : "rbComp").Checked = true;
+            foreach (string comb in new[] { "Car", "Freq", "QPerm" })
+            {
+                Controlo<TextBox>(janela, "tbNComb" + comb).Text = n;
+                Controlo<TextBox>(janela, "tbMComb" + comb).Text = m;
+            }
+            Controlo<Button>(janela, "butVerif").PerformClick();
+            return janela;
+        }
+
+        static double Valor(FormPrinc janela, string label)
+        {
+            return double.Parse(Controlo<Label>(janela, label).Text);
+        }
+
+        [Theory]
+        [InlineData("Rectangular", 0.30 * 0.55)]
+        [InlineData("T", 0.40 * 0.15 + 0.15 * 0.50)]
+        public void CompressaoSimples_SeccaoNaoFissurada_TensaoUniformeNaSeccaoHomogeneizada(string seccao, double areaBetao)
+        {
+            FormPrinc janela = Verificar(seccao, true, false, false, "1000", "0");
+
+            Assert.True(Controlo<Panel>(janela, "panelELUt").Visible);
+            Assert.Equal("Não fissurada", Controlo<Label>(janela, "lbEstVal").Text);
+            double sigma = 1000 / (areaBetao + (Alfa - 1) * (AsInf + AsSup)) / 1000;       // MPa
+            Assert.Equal(Math.Round(sigma, 2), Valor(janela, "lbTensBetaoCompCarTIVal"));
+            Assert.Equal(0.6 * 30, Valor(janela, "lb06FckTIVal"));
+            Assert.True(Campo<Verificacoes>(janela, "verificacoes").T06FckTI);
+            // No crack widths for an uncracked section, no deflection without bending.
+            Assert.False(Campo<bool>(janela, "fendAplic"));
+            Assert.False(Campo<bool>(janela, "defAplic"));
+            janela.Dispose();
+        }
+
+        [Fact]
+        public void FlexaoSimples_SeccaoFissurada_TensoesDaSeccaoFissuradaEFendasAcimaDeWmaxDaoKO()
+        {
+            FormPrinc janela = Verificar("Rectangular", false, true, false, "0", "200");
+
+            // Cracked rectangle: b x²/2 + (α-1) As' (x - c) = α As (d - x).
+            double b = 0.30, d = 0.50, c = 0.05;
+            double qa = b / 2, qb = (Alfa - 1) * AsSup + Alfa * AsInf, qc = -(Alfa - 1) * AsSup * c - Alfa * AsInf * d;
+            double x = (-qb + Math.Sqrt(qb * qb - 4 * qa * qc)) / (2 * qa);
+            double inercia = b * Math.Pow(x, 3) / 3 + (Alfa - 1) * AsSup * Math.Pow(x - c, 2) + Alfa * AsInf * Math.Pow(d - x, 2);
+            Assert.Equal("Fissurada", Controlo<Label>(janela, "lbEstVal").Text);
+            Assert.Equal(Math.Round(200 * x / inercia / 1000, 2), Valor(janela, "lbTensBetaoCompCarTIVal"));
+            Assert.Equal(Math.Round(Alfa * 200 * (d - x) / inercia / 1000, 2), Valor(janela, "lbTensAcoTracCarTIVal"));
+
+            Verificacoes verificacoes = Campo<Verificacoes>(janela, "verificacoes");
+            Assert.False(verificacoes.T08FykTI);                                           // 537.5 > 320 MPa
+            Assert.True(Campo<bool>(janela, "fendAplic"));
+            Assert.True(Valor(janela, "lbWkTIVal") > Valor(janela, "lbWmaxTIVal"));
+            Assert.False(verificacoes.WMaxTI);
+            Assert.True(Campo<bool>(janela, "defAplic"));
+            Assert.Equal(Campo<VerifDef>(janela, "verifDef").Deform.FlechaTotal, Valor(janela, "lbTotQPermVal"), 5);
+            janela.Dispose();
+        }
+
+        [Fact]
+        public void EixoNeutroForaDaSeccao_MostraMensagemESemResultados()
+        {
+            string mensagem = null;
+            FormPrinc janela = null;
+            Responder(caixa => { mensagem = TextoMensagem(caixa); caixa.Close(); },
+                      () => janela = Verificar("Rectangular", true, true, true, "500", "20"));
+
+            Assert.StartsWith("O programa não consegue determinar as tensões", mensagem);
+            Assert.False(Controlo<Panel>(janela, "panelELUt").Visible);
+            Assert.False(Campo<bool>(janela, "verEfect"));
+            janela.Dispose();
+        }
+
+        [Fact]
+        public void BotoesDoPainel_AbremOsDialogosComOsCalculos()
+        {
+            FormPrinc janela = Verificar("T", false, true, false, "0", "150");
+            Registo registo = Campo<Registo>(janela, "registo");
+            Assert.False(string.IsNullOrEmpty(registo.RegEstSecCarTI));
+            Assert.False(string.IsNullOrEmpty(registo.RegTensCarTI));
+            Assert.False(string.IsNullOrEmpty(registo.RegFendTI));
+            Assert.False(string.IsNullOrEmpty(registo.RegDef));
+
+            foreach (var caso in new[] { Tuple.Create("btCalcEstSec", typeof(FormEstSec)), Tuple.Create("btMostTens", typeof(FormMostrarTens)),
+                                         Tuple.Create("btCalcFend", typeof(FormCalcFend)), Tuple.Create("btCalcFlecha", typeof(FormCalcDef)) })
+            {
+                Button botao = Controlo<Button>(janela, caso.Item1);
+                Controlo<TabControl>(janela, "tabELUt").SelectedTab = botao.Parent as TabPage ?? Controlo<TabControl>(janela, "tabELUt").SelectedTab;
+                var dialogos = Responder(dialogo => dialogo.Close(), () => botao.PerformClick());
+                Assert.IsType(caso.Item2, Assert.Single(dialogos));
+            }
+            janela.Dispose();
+        }
+    }
+}

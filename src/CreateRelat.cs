@@ -359,7 +359,7 @@ namespace Programa_ELUt
                 dKeywords.Add("<<VerD1>>", "");
                 dKeywords.Add("<<NVerD1>>", "");
                 dKeywords.Add("<<NAD1>>", "N. Aplic.");
-                dKeywords.Add("**FlecPost**", "-");
+                dKeywords.Add("**FlecDif**", "-");
                 dKeywords.Add("**RVDif**", "-");
                 dKeywords.Add("**RVDifVal**", "-");
                 dKeywords.Add("<<VerD2>>", "");
@@ -405,8 +405,9 @@ namespace Programa_ELUt
                 }
                 else
                 {
-                    dKeywords.Add("**FlecPost**", "-");
-                    dKeywords.Add("**L500**", "-");
+                    dKeywords.Add("**FlecDif**", "-");
+                    dKeywords.Add("**RVDif**", "-");
+                    dKeywords.Add("**RVDifVal**", "-");
                     dKeywords.Add("<<VerD2>>", "");
                     dKeywords.Add("<<NVerD2>>", "");
                     dKeywords.Add("<<NAD2>>", "N. consider.");

@@ -21,18 +21,20 @@ namespace Programa_ELUt.Tests
         /// </summary>
         public static void PrepararFicheiros()
         {
+            if (preparados) return;
+            preparados = true;
             string origem = Path.GetDirectoryName(new Uri(typeof(FormPrinc).Assembly.CodeBase).LocalPath);
             string destino = Path.GetDirectoryName(Application.ExecutablePath);
             foreach (string nome in new[] { "Disclaimer_pt.rtf", "Disclaimer_en.rtf", "MyDocument.docx" })
             {
                 string ficheiro = Path.Combine(destino, nome);
-                if (File.Exists(Path.Combine(origem, nome)) && !File.Exists(ficheiro))
-                {
-                    File.Copy(Path.Combine(origem, nome), ficheiro);
-                    AppDomain.CurrentDomain.DomainUnload += (s, e) => File.Delete(ficheiro);
-                }
+                File.Copy(Path.Combine(origem, nome), ficheiro, true);
+                AppDomain.CurrentDomain.DomainUnload += (s, e) => File.Delete(ficheiro);
+                AppDomain.CurrentDomain.ProcessExit += (s, e) => File.Delete(ficheiro);
             }
         }
+
+        static bool preparados;
 
         /// <summary>Starts the main window as Program.Main does, ticking and accepting the terms.</summary>
         public static FormPrinc Arrancar(string ficheiro = null)

@@ -227,6 +227,9 @@ namespace Programa_ELUt
         /// </summary>
         private void RefreshPerimExposto()
         {
+            // The section data keep their area until asked to work it out again.
+            dadosRect.GetAreaSec();
+            dadosT.GetAreaSec();
             double uMax = (tipoDeSeccao == TipoDeSeccao.Rect) ? Parametros.GetU(dadosRect) : Parametros.GetU(dadosT);
             parametros.Ac = (tipoDeSeccao == TipoDeSeccao.Rect) ? Parametros.GetAc(dadosRect) : Parametros.GetAc(dadosT);
             if (parametros.UMax != uMax)

@@ -130,5 +130,54 @@ namespace Programa_ELUt.Tests
                 janela.Dispose();
             }
         }
+
+        [Fact]
+        public void Ferramentas_CalculoDeTensoes_VerificaOElementoDaJanela()
+        {
+            FormPrinc janela = Arrancar();
+            string estado = null;
+            var dialogos = Responder(ferramenta =>
+            {
+                Controlo<Button>(ferramenta, "butVerif").PerformClick();
+                estado = Controlo<Label>(ferramenta, "lbEstVal").Text;
+                ferramenta.Close();
+            }, () => Menu(janela, "menuItemCalcTens"));
+            janela.Dispose();
+
+            Assert.IsType<ToolTens>(Assert.Single(dialogos));
+            Assert.Equal("Não fissurada", estado);
+        }
+
+        [Fact]
+        public void Ajuda_TermosSobreEManual()
+        {
+            FormPrinc janela = Arrancar();
+            Assert.IsType<FormDisclaimer>(Assert.Single(Responder(AceitarTermos, () => Menu(janela, "menuItemTermos"))));
+            Assert.IsType<FormAbout>(Assert.Single(Responder(d => d.Close(), () => Menu(janela, "menuItemSobre"))));
+            // No manual is shipped beside the program, so it says that it could not open it.
+            string mensagem = null;
+            Responder(caixa => { mensagem = TextoMensagem(caixa); caixa.Close(); }, () => Menu(janela, "menuItemManual"));
+            janela.Dispose();
+
+            Assert.Equal("Ocorreu um erro ao tentar abrir o manual do programa", mensagem);
+        }
+
+        [Fact]
+        public void Geometria_AlteradaNoDialogo_ActualizaAreaEPerimetroExposto()
+        {
+            FormPrinc janela = Arrancar();
+            var dialogos = Responder(dialogo =>
+            {
+                Controlo<TextBox>(dialogo, "tbAltura").Text = "0.7";
+                Controlo<Button>(dialogo, "btOK").PerformClick();
+            }, () => Controlo<Button>(janela, "btDefinirGeom").PerformClick());
+            Parametros parametros = Campo<Parametros>(janela, "parametros");
+            janela.Dispose();
+
+            Assert.IsType<FormRectDados>(Assert.Single(dialogos));
+            Assert.Equal(0.3 * 0.7, parametros.Ac, 10);
+            Assert.Equal(2 * (0.3 + 0.7), parametros.UMax, 10);
+            Assert.Equal(parametros.UMax, parametros.U);
+        }
     }
 }

@@ -17,24 +17,22 @@ namespace Programa_ELUt.Tests
 
         /// <summary>
         /// The program reads its data files (terms, report template) beside Application.ExecutablePath,
-        /// which under the test host is the host's folder: they are put there for the run.
+        /// which under the test host is the host's folder: they are put there, and left for other runs.
         /// </summary>
         public static void PrepararFicheiros()
         {
-            if (preparados) return;
-            preparados = true;
             string origem = Path.GetDirectoryName(new Uri(typeof(FormPrinc).Assembly.CodeBase).LocalPath);
             string destino = Path.GetDirectoryName(Application.ExecutablePath);
             foreach (string nome in new[] { "Disclaimer_pt.rtf", "Disclaimer_en.rtf", "MyDocument.docx" })
             {
                 string ficheiro = Path.Combine(destino, nome);
-                File.Copy(Path.Combine(origem, nome), ficheiro, true);
-                AppDomain.CurrentDomain.DomainUnload += (s, e) => File.Delete(ficheiro);
-                AppDomain.CurrentDomain.ProcessExit += (s, e) => File.Delete(ficheiro);
+                byte[] conteudo = File.ReadAllBytes(Path.Combine(origem, nome));
+                if (!File.Exists(ficheiro) || !File.ReadAllBytes(ficheiro).SequenceEqual(conteudo))
+                {
+                    File.WriteAllBytes(ficheiro, conteudo);
+                }
             }
         }
-
-        static bool preparados;
 
         /// <summary>Starts the main window as Program.Main does, ticking and accepting the terms.</summary>
         public static FormPrinc Arrancar(string ficheiro = null)

@@ -179,5 +179,23 @@ namespace Programa_ELUt.Tests
             Assert.Equal(2 * (0.3 + 0.7), parametros.UMax, 10);
             Assert.Equal(parametros.UMax, parametros.U);
         }
+
+        [Fact]
+        public void Materiais_BetaoPersonalizadoNoDialogo_UsadoNaVerificacao()
+        {
+            FormPrinc janela = Arrancar();
+            Controlo<ComboBox>(janela, "cmbClasseBetao").SelectedItem = "Person...";
+            var dialogos = Responder(dialogo =>
+            {
+                Controlo<TextBox>(dialogo, "tbFckVal").Text = "33";
+                Controlo<Button>(dialogo, "btOK").PerformClick();
+            }, () => Controlo<Button>(janela, "btDadMat").PerformClick());
+            Controlo<Button>(janela, "butVerif").PerformClick();
+            string limite = Controlo<Label>(janela, "lb06FckTIVal").Text;
+            janela.Dispose();
+
+            Assert.IsType<FormMateriais>(Assert.Single(dialogos));
+            Assert.Equal((0.6 * 33).ToString("N2"), limite);
+        }
     }
 }

@@ -87,13 +87,13 @@ namespace Programa_ELUt.Tests
             var form = new FormGrafTens(loop.ArrayTensN, loop.ArrayTensM, solicitacao, dadosRect, esforcos, TipoDeSeccao.Rect);
             form.Show();
             Application.DoEvents();
-            return (Chart)form.Controls.Find("Chart", true)[0];
+            var chart = (Chart)form.Controls.Find("Chart", true)[0];
+            // Closed once shown, as the other dialogs are, so no window stays open for later tests.
+            form.Close();
+            return chart;
         }
 
-        const string MonoChart = "Mono's System.Windows.Forms.DataVisualization is a stub: Chart.Titles is null and " +
-            "Series.Add, ChartAreas.Add and Points.AddXY throw NotImplementedException";
-
-        [Fact(Skip = MonoChart)]
+        [Fact]
         public void BendingChartHasOnePointPerMomentStep()
         {
             Chart chart = ShowGrafTens(Solicitacao.FS, 0, 40);
@@ -104,7 +104,7 @@ namespace Programa_ELUt.Tests
             Assert.Equal(40, chart.Series[0].Points[39].XValue);
         }
 
-        [Fact(Skip = MonoChart)]
+        [Fact]
         public void AxialCompressionChartHasOnePointPerForceStep()
         {
             Chart chart = ShowGrafTens(Solicitacao.EAcomp, -120, 0);

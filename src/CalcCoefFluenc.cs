@@ -148,14 +148,14 @@ namespace Programa_ELUt
         double GetPhiRh()
         {
             double phiRh = 0.0;
-            // Above 35 MPa the humidity term is scaled by α1·α2.
+            // Above 35 MPa the humidity term is scaled by α1, and the whole by α2.
             if (fcm <= 35)
             {
                 phiRh = 1 + ((1 - rh / 100) / (0.1 * (Math.Pow(h0, (1.0 / 3)))));
             }
             else if (fcm > 35)
             {
-                phiRh = 1 + ((1 - rh / 100) / (0.1 * (Math.Pow(h0, (1.0 / 3)))) * (alpha1 * alpha2));
+                phiRh = (1 + ((1 - rh / 100) / (0.1 * (Math.Pow(h0, (1.0 / 3)))) * alpha1)) * alpha2;
             }
             return phiRh;
         }
@@ -167,11 +167,11 @@ namespace Programa_ELUt
             {
                 // The result is capped at 1500 (1500·α3 above 35 MPa), so h0 changes nothing once
                 // the cap is reached.
-                betaH = Math.Min(1.5 + (1 + Math.Pow((0.012 * rh), 18)) * h0 + 250, 1500);
+                betaH = Math.Min(1.5 * (1 + Math.Pow((0.012 * rh), 18)) * h0 + 250, 1500);
             }
             else if (fcm > 35)
             {
-                betaH = Math.Min(1.5 + (1 + Math.Pow((0.012 * rh), 18)) * h0 + 250 * alpha3, 1500 * alpha3);
+                betaH = Math.Min(1.5 * (1 + Math.Pow((0.012 * rh), 18)) * h0 + 250 * alpha3, 1500 * alpha3);
             }
             return betaH;
         }

@@ -13,6 +13,7 @@ namespace Programa_ELUt.Tests
         [Fact]
         public void Arranque_MostraJanelaComNovoElementoEPedeOsTermos()
         {
+            PrepararFicheiros();
             FormPrinc janela = null;
             var dialogos = Responder(AceitarTermos, () =>
             {

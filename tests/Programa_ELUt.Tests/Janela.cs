@@ -34,10 +34,16 @@ namespace Programa_ELUt.Tests
             }
         }
 
-        /// <summary>Starts the main window as Program.Main does, ticking and accepting the terms.</summary>
+        /// <summary>
+        /// Starts the main window as Program.Main does, ticking and accepting the terms. The splash
+        /// is left closed: it runs a second UI thread, which Mono's X11 driver does not bear for
+        /// long, so only the start test opens it.
+        /// </summary>
         public static FormPrinc Arrancar(string ficheiro = null)
         {
             PrepararFicheiros();
+            typeof(SplashScreenThreaded.SplashScreen).GetField("sf", BindingFlags.NonPublic | BindingFlags.Static)
+                .SetValue(null, new SplashScreenThreaded.SplashScreenForm());
             FormPrinc janela = null;
             Responder(AceitarTermos, () =>
             {

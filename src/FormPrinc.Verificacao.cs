@@ -45,7 +45,6 @@ namespace Programa_ELUt
                                           propBetaoInf, propDef, verifSec, fissurada, verificacoes, registo);
             }
 
-            estSeccao = verifSec.EstSecCarTI;
             impCalc = verifSec.EstSecCarTI.ImpCalc || verifSec.EstSecFreqTI.ImpCalc || verifSec.EstSecQPermTI.ImpCalc;
             foreach (Tensoes tens in verifTens.Tensoes)
             {

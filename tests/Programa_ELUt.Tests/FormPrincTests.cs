@@ -169,7 +169,7 @@ namespace Programa_ELUt.Tests
             FormPrinc janela = Arrancar();
             var dialogos = Responder(dialogo =>
             {
-                Controlo<TextBox>(dialogo, "tbAltura").Text = "0.7";
+                Controlo<TextBox>(dialogo, "tbAltura").Text = "0,7";
                 Controlo<Button>(dialogo, "btOK").PerformClick();
             }, () => Controlo<Button>(janela, "btDefinirGeom").PerformClick());
             Parametros parametros = Campo<Parametros>(janela, "parametros");
@@ -179,6 +179,44 @@ namespace Programa_ELUt.Tests
             Assert.Equal(0.3 * 0.7, parametros.Ac, 10);
             Assert.Equal(2 * (0.3 + 0.7), parametros.UMax, 10);
             Assert.Equal(parametros.UMax, parametros.U);
+        }
+
+        [Fact]
+        public void Parametros_HumidadeMudaAFluenciaEVaoQueNaoENumeroERecusado()
+        {
+            // Runs, as the whole suite does, in the Portuguese culture: the dialog's k1 and kt
+            // lists are written with a decimal comma.
+            FormPrinc janela = Arrancar();
+            string mensagem = null;
+            bool ficouAberto = false;
+            var dialogos = Responder(dialogo =>
+            {
+                if (!(dialogo is FormParam))
+                {
+                    mensagem = TextoMensagem(dialogo);
+                    dialogo.Close();
+                    return;
+                }
+                TextBox vao = Controlo<TextBox>(dialogo, "tbL");
+                string valor = vao.Text;
+                vao.Text = "abc";
+                Controlo<Button>(dialogo, "btOK").PerformClick();
+                ficouAberto = dialogo.Visible;
+                vao.Text = valor;
+                Controlo<NumericUpDown>(dialogo, "nbHumRel").Value = 50;
+                Controlo<Button>(dialogo, "btOK").PerformClick();
+                dialogo.Close();                            // if OK was refused, the test fails, not hangs
+            }, () => Controlo<Button>(janela, "btDefParam").PerformClick());
+            double fluencia = Campo<PropBetaoInf>(janela, "propBetaoInf").CoefFluencia;
+            bool alterado = Campo<bool>(janela, "alterado");
+            janela.Dispose();
+
+            Assert.IsType<FormParam>(dialogos[0]);
+            Assert.Equal("Não inseriu correctamente todos os parâmetros.", mensagem);
+            Assert.True(ficouAberto);
+            Assert.False(dialogos[0].Visible);
+            Assert.True(alterado);
+            Assert.Equal(2.38, fluencia, 2);                 // EC2 Annex B: h0 194 mm, fcm 38, t0 28, RH 50
         }
 
         [Fact]

@@ -42,7 +42,9 @@ namespace Programa_ELUt.Tests
             }
             finally
             {
+                // The terms dialog saves the settings, so the language is saved back as it was.
                 Settings.Default.Language = saved;
+                Settings.Default.Save();
             }
         }
 

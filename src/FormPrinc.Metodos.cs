@@ -203,6 +203,34 @@ namespace Programa_ELUt
                 aco.ActAco(steel, classeAco);
             }
             propInicBetao.Recalc(betao, aco);
+            RefreshPropTempo();
+        }
+
+        /// <summary>
+        /// Shrinkage, creep, Ec,eff and the ratios at tc and t∞ follow the current concrete, steel
+        /// and parametros, made as in InicObject at the ages in use. A ratio typed in FormParam
+        /// stays as typed.
+        /// </summary>
+        private void RefreshPropTempo()
+        {
+            PropBetaoT tc = new PropBetaoT(betao, aco, parametros, propInicBetao.T0, propBetaoTc.T);
+            tc.InsCoefHomogen = propBetaoTc.InsCoefHomogen;
+            if (!propBetaoTc.UtilEsEceff)
+            {
+                tc.UtilEsEceff = false;
+                tc.CoefHomogen = propBetaoTc.CoefHomogen;
+                tc.Ecd = aco.Es / tc.CoefHomogen;
+            }
+            PropBetaoInf inf = new PropBetaoInf(betao, aco, parametros, propInicBetao.T0, double.PositiveInfinity);
+            inf.InsCoefHomogen = propBetaoInf.InsCoefHomogen;
+            if (!propBetaoInf.UtilEsEceff)
+            {
+                inf.UtilEsEceff = false;
+                inf.CoefHomogen = propBetaoInf.CoefHomogen;
+                inf.Ecd = aco.Es / inf.CoefHomogen;
+            }
+            propBetaoTc = tc;
+            propBetaoInf = inf;
         }
 
         //Desenha a secção transversal

@@ -775,6 +775,8 @@ namespace Programa_ELUt
             // The text boxes are read into esforcos first. The parameters dialog needs valid
             // forces, and esfMalIntrod is set when any force failed to parse.
             ActualizObject();
+            // As for the materials dialog, the dialog starts from the current materials.
+            RefreshMateriais();
             if (!esfMalIntrod)
             {
                 FormParam FParam = new FormParam(parametros, propInicBetao, propBetaoTc, propBetaoInf, propFend, propDef, betao, aco, esforcos);

@@ -63,6 +63,12 @@ namespace Programa_ELUt
             betao = betIn;
             aco = acoIn;
             CalcPropert();
+            // The computed ratio follows the new materials, as in the constructor; a typed one stays.
+            if (utilEsEcm)
+            {
+                coefHomogen = esEcmT;
+                ecd = aco.Es / esEcmT;
+            }
         }
         /// <summary>
         /// Cement class R gives 0.20, N gives 0.25 and S gives 0.38. Any other string falls back to

@@ -80,6 +80,25 @@ namespace Programa_ELUt.Tests
         }
 
         [Fact]
+        public void OutraClasseDeBetao_TensoesComOsCoeficientesDoNovoBetaoSemPassarPelosParametros()
+        {
+            FormPrinc janela = Arrancar();
+            Controlo<ComboBox>(janela, "cmbClasseBetao").SelectedItem = "C50/60";
+            Func<string[]> tensoes = () =>
+            {
+                Controlo<Button>(janela, "butVerif").PerformClick();
+                return new[] { Controlo<Label>(janela, "lbTensBetaoCompCarTIVal").Text, Controlo<Label>(janela, "lbTensBetaoCompCarTInfVal").Text };
+            };
+            string[] semParametros = tensoes();
+            // The parameters dialog, confirmed as it opens, works every value out for C50/60.
+            Responder(dialogo => Controlo<Button>(dialogo, "btOK").PerformClick(), () => Controlo<Button>(janela, "btDefParam").PerformClick());
+            string[] comParametros = tensoes();
+            janela.Dispose();
+
+            Assert.Equal(comParametros, semParametros);
+        }
+
+        [Fact]
         public void EixoNeutroForaDaSeccao_MostraMensagemESemResultados()
         {
             string mensagem = null;

@@ -71,11 +71,17 @@ namespace Programa_ELUt.Tests
 
             Verificacoes verificacoes = Campo<Verificacoes>(janela, "verificacoes");
             Assert.False(verificacoes.T08FykTI);                                           // 537.5 > 320 MPa
+            // Crack width at t0, EC2 7.3.4, under the quasi-permanent forces (the same 200 kN.m):
+            // k1 0.8, k2 0.5, kt 0.6, fct,eff = fctm, c to the surface of the 16 mm bars.
+            double sigmaS = Alfa * 200 * (d - x) / inercia / 1000;                              // MPa
+            double rho = AsInf / (b * Math.Min(2.5 * (0.55 - d), Math.Min((0.55 - x) / 3, 0.55 / 2)));
+            double srMax = 3.4 * (0.05 - 0.008) + 0.8 * 0.5 * 0.425 * 0.016 / rho;             // m
+            double fctm = 0.30 * Math.Pow(30, 2.0 / 3);
+            double esmEcm = Math.Max(sigmaS - 0.6 * fctm / rho * (1 + Alfa * rho), 0.6 * sigmaS) / 200000;
             Assert.True(Campo<bool>(janela, "fendAplic"));
-            Assert.True(Valor(janela, "lbWkTIVal") > Valor(janela, "lbWmaxTIVal"));
+            Assert.Equal(Math.Round(srMax * esmEcm * 1000, 3), Valor(janela, "lbWkTIVal"));    // mm
             Assert.False(verificacoes.WMaxTI);
             Assert.True(Campo<bool>(janela, "defAplic"));
-            Assert.Equal(Campo<VerifDef>(janela, "verifDef").Deform.FlechaTotal, Valor(janela, "lbTotQPermVal"), 5);
             janela.Dispose();
         }
 

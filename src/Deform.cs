@@ -194,9 +194,9 @@ namespace Programa_ELUt
                     propBetaoInf.CoefHomogen, ref registoNulo, "deform");
                 xFissTot = tensTFissTot.X;
                 inerFissTot = tensTFissTot.InerFiss;
-                // The resisting moment here is read from the uncracked T object, while the
-                // rectangular branch reads it from the cracked one.
-                mResFissTot = tensTTot.MTransf;
+                // The resisting moment here is read from the cracked T object, as in the
+                // rectangular branch.
+                mResFissTot = tensTFissTot.MTransf;
             }
 
             // The long-term dzeta and the long-term effective modulus go together here; mixing
@@ -246,8 +246,8 @@ namespace Programa_ELUt
                 mResFissConst = tensTFissConst.MTransf;
             }
 
-            // The uncracked moment is passed twice here, so the cracked part uses mResNFissConst.
-            curvFlexConst = GetCurvFlex(mResNFissConst, mResNFissConst, verifSec.DzetaTc, propBetaoTc.Ecd, inerNFissConst, inerFissConst);
+            // The uncracked and cracked moments are passed for their respective parts.
+            curvFlexConst = GetCurvFlex(mResNFissConst, mResFissConst, verifSec.DzetaTc, propBetaoTc.Ecd, inerNFissConst, inerFissConst);
             curvRetrConst = GetCurvRetr(propBetaoTc.ExtRetBet, verifSec.DzetaTc, propBetaoTc.CoefHomogen, xNFissConst, xFissConst, inerNFissConst,
                 inerFissConst);
             // Only the flexural curvature enters flechaConst; curvRetrConst is computed and logged

@@ -80,7 +80,7 @@ namespace Programa_ELUt
                             // This Find runs with every option missing and no replacement; its
                             // purpose here is only to locate the placeholder before a picture is
                             // inserted.
-                            tmpRange.Find.Execute(missing_object, missing_object, missing_object,
+                            bool placeholderFound = tmpRange.Find.Execute(missing_object, missing_object, missing_object,
                                                       missing_object, missing_object, missing_object,
                                                       missing_object, missing_object, missing_object,
                                                       missing_object, missing_object, missing_object,
@@ -90,7 +90,8 @@ namespace Programa_ELUt
                             // The picture goes in at the application's Selection range, not at
                             // tmpRange or the found text, so its position depends on where the
                             // Selection stands when this runs.
-                            oWord.Selection.Range.InlineShapes.AddPicture(replaceWord.Value, ref saveOldRTF, ref linkToFile, ref saveWithOldDocument);
+                            if (placeholderFound)
+                                oWord.Selection.Range.InlineShapes.AddPicture(replaceWord.Value, ref saveOldRTF, ref linkToFile, ref saveWithOldDocument);
                             tmpRange.Find.Text = replaceWord.Key;
                             // Once the picture is in, every remaining copy of the placeholder in
                             // this story is deleted by replacing it with an empty string.
@@ -172,8 +173,8 @@ namespace Programa_ELUt
                 doNotSaveChanges = readOnly_Object;
                 originalFormat = missing_object;
                 routeDocument = missing_object;
-                // Quitting releases the Word process started above; this is reached only on
-                // success, so after an exception that instance is never told to quit.
+                // Quitting releases the Word process started above; after an exception the
+                // catch block closes the document and quits that instance instead.
                 oWord.Quit(ref doNotSaveChanges, ref originalFormat, ref routeDocument);
 
                 success = true;
@@ -182,6 +183,11 @@ namespace Programa_ELUt
             {
                 Console.WriteLine(ex.ToString());
                 success = false;
+                object noSave = false;
+                object noFormat = missing_object;
+                object noRoute = missing_object;
+                try { if (oDoc != null) oDoc.Close(ref noSave, ref noFormat, ref noRoute); } catch (Exception) { }
+                try { if (oWord != null) oWord.Quit(ref noSave, ref noFormat, ref noRoute); } catch (Exception) { }
             }
             finally
             {

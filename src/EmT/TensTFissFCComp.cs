@@ -383,8 +383,8 @@ namespace Programa_ELUt.EmT
 
         private void VerifX()
         {
-            // An x of 0 from the root fallback passes this check.
-            if (x < 0 | x > dadosT.AltAlma + dadosT.AltBanzo)
+            // An x of 0 from the root fallback is rejected by this check.
+            if (x <= 0 | x > dadosT.AltAlma + dadosT.AltBanzo)
             {
                 impCalc = true;
             }

@@ -100,6 +100,11 @@ namespace Programa_ELUt.EmT
 
             sigmaCInf = GetSigmaCInf();
 
+            extCSup = sigmaCSup / (ecd * 1e6);
+            extSSup = sigmaSSup / (aco.Es * 1e6);
+            extSInf = sigmaSInf / (aco.Es * 1e6);
+            extCInf = sigmaCInf / (ecd * 1e6);
+
             // This must come after inerNFiss and zg, which it reads.
             mCr = GetMCr();
 
@@ -346,6 +351,10 @@ namespace Programa_ELUt.EmT
                 sigmaSInf = 0;
             }
             sigmaCInf = GetSigmaCInf();
+            extCSup = sigmaCSup / (ecd * 1e6);
+            extSSup = sigmaSSup / (aco.Es * 1e6);
+            extSInf = sigmaSInf / (aco.Es * 1e6);
+            extCInf = sigmaCInf / (ecd * 1e6);
             x = GetX();
             mCr = GetMCr();
 
@@ -576,6 +585,10 @@ namespace Programa_ELUt.EmT
                 sigmaSInf = 0;
             }
             sigmaCInf = GetSigmaCInf();
+            extCSup = sigmaCSup * coefHomogen / (aco.Es * 1e6);
+            extSSup = sigmaSSup / (aco.Es * 1e6);
+            extSInf = sigmaSInf / (aco.Es * 1e6);
+            extCInf = sigmaCInf * coefHomogen / (aco.Es * 1e6);
             x = 0;
 
             AddReg();
@@ -728,6 +741,10 @@ namespace Programa_ELUt.EmT
                 sigmaSInf = 0;
             }
             sigmaCInf = GetSigmaCInf();
+            extCSup = sigmaCSup * coefHomogen / (aco.Es * 1e6);
+            extSSup = sigmaSSup / (aco.Es * 1e6);
+            extSInf = sigmaSInf / (aco.Es * 1e6);
+            extCInf = sigmaCInf * coefHomogen / (aco.Es * 1e6);
             x = 0;
             nCr = GetNCr();
 

@@ -131,12 +131,13 @@ namespace Programa_ELUt
             // absolute, maxVal is never negative.
             for (int i = 0; i <= 3; i++)
                 if (valTens[i] == valTens.Max()) maxVal = valTens[i];
+            if (maxVal == 0) maxVal = 1;
             // Stresses are mapped to a 180 px half-width against the largest absolute stress, so
             // the largest one spans exactly 180 px. Example: with SigmaCSup = -12000 as the
             // largest value, atens3 = -(180 * -12000 / 12000) = 180. The sign is flipped so that
             // negative (compression) values are drawn to the right of the axis and positive
             // (tension) values to the left, which matches the legend placement. If every stress is
-            // zero, maxVal stays 0 and the division gives NaN, which Convert.ToInt32 rejects.
+            // zero, maxVal is set to 1 so that every scaled value is 0.
             int atens3 = -Convert.ToInt32(gr * (tensoes.SigmaCSup / maxVal));
             int atrac4 = -Convert.ToInt32(gr * (tensoes.SigmaCInf / maxVal));
             int atrac1 = -Convert.ToInt32(gr * (tensoes.SigmaSSup / maxVal));

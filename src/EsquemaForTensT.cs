@@ -232,8 +232,11 @@ namespace Programa_ELUt
             // Stresses are scaled so the largest magnitude among the four spans 180 px; the minus
             // sign plots compression (negative) to the right and tension to the left. Example:
             // SigmaCSup = -9000 with maximo = 12000 gives e = -round(180 * -0.75) = 135. If all
-            // four stresses are zero, maximo stays 0 and the division gives NaN, which
-            // Convert.ToInt32 rejects with an exception.
+            // four stresses are zero, maximo is taken as 1 so every bar is drawn with zero length.
+            if (maximo == 0)
+            {
+                maximo = 1;
+            }
             e = -Convert.ToInt32(screenY * (tensoes.SigmaCSup / maximo));
             f = -Convert.ToInt32(screenY * (tensoes.SigmaCInf / maximo));
             c = -Convert.ToInt32(screenY * (tensoes.SigmaSSup / maximo));

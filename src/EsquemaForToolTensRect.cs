@@ -191,12 +191,16 @@ namespace Programa_ELUt
             for (int i = 0; i <= 3; i++)
             {
                 // The loop only finds the largest absolute stress of the four, which is the same
-                // value as tens.Max(). If all four stresses are zero, maxTens stays 0 and the
-                // divisions below give NaN, which Convert.ToInt32 rejects.
+                // value as tens.Max(). If all four stresses are zero, maxTens is set to 1 after
+                // the loop, so the divisions below give zero.
                 if (tens[i] == tens.Max())
                 {
                     maxTens = tens[i];
                 }
+            }
+            if (maxTens == 0)
+            {
+                maxTens = 1;
             }
             //Considerar tensões no graf
             int sigmaCSup = -Convert.ToInt32(tMaxGraf * (tensoesRect.SigmaCSup / maxTens));

@@ -162,9 +162,8 @@ namespace Programa_ELUt
             // Parâmetros gráficos das tensões
             int comprimento = 180,
                 diag_sigmaCsup, diag_sigmaCinf, diag_sigmaSsup, diag_sigmaSinf;
-            // maxTensao is the largest absolute stress of the four. If all four are zero it stays
-            // 0, and the divisions below then give NaN or infinity, which Convert.ToInt32 cannot
-            // convert.
+            // maxTensao is the largest absolute stress of the four. If all four are zero it is
+            // set to 1, so the divisions below give lengths of 0 px.
             double maxTensao = 0;
             double[] arr = new double[] { Math.Abs(tensoesT.SigmaCSup), Math.Abs(tensoesT.SigmaSSup),
                 Math.Abs(tensoesT.SigmaCInf), Math.Abs(tensoesT.SigmaSInf) };
@@ -173,6 +172,8 @@ namespace Programa_ELUt
                 if (arr[i] == arr.Max())
                     maxTensao = arr[i];
             }
+            if (maxTensao == 0)
+                maxTensao = 1;
             // Each stress is drawn as a length of up to 180 px, proportional to maxTensao. The
             // sign is inverted so that compression (negative) goes to the right and tension to the
             // left, matching the legends. Example: σ = -5 with a maximum of 10 gives +90 px.

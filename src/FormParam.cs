@@ -2805,6 +2805,12 @@ namespace Programa_ELUt
             this.lbCoefHTcEsEceff.Text = this.coefHTc.ToString("N2");
         }
 
+        // Parses a coefficient written with either a comma or a dot as decimal separator.
+        private static double ParseCoef(string text)
+        {
+            return double.Parse(text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture);
+        }
+
         //ANALISA SE VALORES DE PARAMENTROS ESTAO INSERIDOS CORRECTAMENTE
         //DECLARA A VERIVEL dadMalIns COMO FALSE SE ESTIVEREM CORRECTAMENTE INSERIDO OU COMO TRUE SE ESTIVEREM MAL INSERIDOS
         private void verifDadIntr()
@@ -2841,7 +2847,7 @@ namespace Programa_ELUt
                 double d;
                 Convert.ToDouble(this.tbWMax.Text);
 
-                d = Convert.ToDouble(this.cbK1.Text);
+                d = ParseCoef(this.cbK1.Text);
                 // Each check below runs only while dadMalIns is still false, so a later passing
                 // check cannot clear an earlier failure.
                 if (this.dadMalIns == false)
@@ -2861,7 +2867,7 @@ namespace Programa_ELUt
                 Convert.ToDouble(this.tbK3.Text);
                 Convert.ToDouble(this.tbK4.Text);
 
-                d = Convert.ToDouble(this.cbKtI.Text);
+                d = ParseCoef(this.cbKtI.Text);
                 if (this.dadMalIns == false)
                 {
                     if ((d == 0.4) || (d == 0.6))
@@ -2874,7 +2880,7 @@ namespace Programa_ELUt
                     }
                 }
 
-                d = Convert.ToDouble(this.cbKtInf.Text);
+                d = ParseCoef(this.cbKtInf.Text);
                 if (this.dadMalIns == false)
                 {
                     if ((d == 0.4) || (d == 0.6))
@@ -2987,11 +2993,11 @@ namespace Programa_ELUt
                 this.propBetaoInf.Ecd = this.aco.Es / this.propBetaoInf.CoefHomogen;
             }
 
-            // These combo texts are parsed with the current culture, like the checks in
+            // These combo texts are parsed with ParseCoef, like the checks in
             // verifDadIntr.
-            this.propFend.K1 = Convert.ToDouble(this.cbK1.Text);
-            this.propFend.KtTI = Convert.ToDouble(this.cbKtI.Text);
-            this.propFend.KtInf = Convert.ToDouble(this.cbKtInf.Text);
+            this.propFend.K1 = ParseCoef(this.cbK1.Text);
+            this.propFend.KtTI = ParseCoef(this.cbKtI.Text);
+            this.propFend.KtInf = ParseCoef(this.cbKtInf.Text);
             this.propFend.K3 = Convert.ToDouble(this.tbK3.Text);
             this.propFend.K4 = Convert.ToDouble(this.tbK4.Text);
             this.propFend.ClassExp = Convert.ToString(this.cbClassExp.Text);
@@ -3024,9 +3030,9 @@ namespace Programa_ELUt
                 this.propDef.NTc = Convert.ToDouble(this.lbDifInsNVal.Text);
                 this.propDef.MTc = Convert.ToDouble(this.lbDifInsMVal.Text);
             }
-            // SelectedItem is null when nothing is selected, so ToString here throws. btOK_Click
-            // catches that and shows its update-failed message.
-            if (this.cbFlecTotLim.SelectedItem.ToString() == "Definir...")
+            // The combo text is compared, so typed text that matches no item counts as an L/x
+            // choice.
+            if (this.cbFlecTotLim.Text == "Definir...")
             {
                 this.propDef.FleTotL = false;
             }
@@ -3037,7 +3043,7 @@ namespace Programa_ELUt
             // The limit is parsed from its N5 text, so it is stored to five decimals.
             this.propDef.FlTotMax = Convert.ToDouble(this.tbFleTotMax.Text);
             this.propDef.FlecTotMaxL = Convert.ToString(this.cbFlecTotLim.Text);
-            if (this.cbFlecDifLim.SelectedItem.ToString() == "Definir...")
+            if (this.cbFlecDifLim.Text == "Definir...")
             {
                 this.propDef.FleDifL = false;
             }

@@ -635,11 +635,18 @@ namespace Programa_ELUt
                 {
                     if (!armTracNIns)
                     {
+                        if (rbAsupVar.Checked)
+                        {
+                            Convert.ToDouble(cmbAsSupDiam.Text);
+                        }
+                        if (rbAinfVar.Checked)
+                        {
+                            Convert.ToDouble(cmbAsInfDiam.Text);
+                        }
                         dadosRect.Largura = Convert.ToDouble(tbLargura.Text);
                         dadosRect.Altura = Convert.ToDouble(tbAltura.Text);
                         // Centimetres back to metres, for example 2.5 becomes 0.025.
                         dadosRect.Recob = Convert.ToDouble(numRecob.Value) / 100.0;
-                        alterado = true;
                         if (rbAsupVar.Checked)
                         {
                             dadosRect.NumVaroesSup = Convert.ToDouble(numAsSupVar.Value);
@@ -648,7 +655,7 @@ namespace Programa_ELUt
                             // In bar mode the area is derived by DadosRect from count and
                             // diameter, not read from the text box.
                             dadosRect.GetAreaSup();
-                            dadosRect.DiamEqSup = Convert.ToDouble(nbAsSupDEq.Value / 1000m);
+                            dadosRect.DiamEqSup = dadosRect.DiametroSup;
                         }
                         else
                         {
@@ -663,7 +670,7 @@ namespace Programa_ELUt
                             dadosRect.DiametroInf = Convert.ToDouble(cmbAsInfDiam.Text) / 1000.0;
                             dadosRect.VarInfSel = true;
                             dadosRect.GetAreaInf();
-                            dadosRect.DiamEqInf = Convert.ToDouble(nbAsInfDEq.Value / 1000m);
+                            dadosRect.DiamEqInf = dadosRect.DiametroInf;
                         }
                         else
                         {
@@ -689,6 +696,7 @@ namespace Programa_ELUt
                         {
                             dadosRect.ArmInfExi = false;
                         }
+                        alterado = true;
                         Close();
                     }
                     else
@@ -840,7 +848,13 @@ namespace Programa_ELUt
 
         private void btCalcDiamEquivSup_Click(object sender, EventArgs e)
         {
-            double diamEle = Convert.ToDouble(cmbAsSupDiam.Text) / 1000.0;
+            double diamEle;
+            if (!double.TryParse(cmbAsSupDiam.Text, out diamEle))
+            {
+                MessageBox.Show("Não inseriu correctamente todos os parâmetros.", "RENRELOR-ConServ", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
+            diamEle /= 1000.0;
             double numEle = Convert.ToDouble(numAsSupVar.Value);
             // The bar diameter goes in metres together with the count. The results are copied back
             // only if that dialog reports a change.
@@ -856,7 +870,13 @@ namespace Programa_ELUt
 
         private void btCalcDiamEquivInf_Click(object sender, EventArgs e)
         {
-            double diamEle = Convert.ToDouble(cmbAsInfDiam.Text) / 1000.0;
+            double diamEle;
+            if (!double.TryParse(cmbAsInfDiam.Text, out diamEle))
+            {
+                MessageBox.Show("Não inseriu correctamente todos os parâmetros.", "RENRELOR-ConServ", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
+            diamEle /= 1000.0;
             double numEle = Convert.ToDouble(numAsInfVar.Value);
             FormDiamEquiv formDiamEquiv = new FormDiamEquiv(diamEle, numEle);
             formDiamEquiv.ShowDialog();

@@ -138,9 +138,8 @@ namespace Programa_ELUt
                             // Called only after the bar count and diameter above are stored.
                             dadosT.GetAreaSup();
 
-                            // Stored in both modes. In bar mode the handlers keep it equal to the
-                            // bar diameter.
-                            dadosT.DiamEqSup = Convert.ToDouble(nbAsSupDEq.Value / 1000);
+                            // Stored in both modes. In bar mode it equals the bar diameter.
+                            dadosT.DiamEqSup = dadosT.DiametroSup;
                         }
                         else
                         {
@@ -158,7 +157,7 @@ namespace Programa_ELUt
                             dadosT.VarInfSel = true;
                             dadosT.GetAreaInf();
 
-                            dadosT.DiamEqInf = Convert.ToDouble(nbAsInfDEq.Value / 1000);
+                            dadosT.DiamEqInf = dadosT.DiametroInf;
                         }
                         else
                         {
@@ -316,9 +315,14 @@ namespace Programa_ELUt
         //Calcular o Diamtero equivalente
         private void btCalcDiamEquivSup_Click(object sender, EventArgs e)
         {
-            // Diameter is passed in metres. It needs a numeric entry in the combo, since this
-            // handler has no try.
-            double diam = Convert.ToDouble(cmbAsSupDiam.Text) / 1000;
+            // Diameter is passed in metres; a combo entry that is not a number is refused.
+            double diam;
+            if (!double.TryParse(cmbAsSupDiam.Text, out diam))
+            {
+                MessageBox.Show("Não inseriu correctamente todos os parâmetros.", "RENRELOR-ConServ", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            diam /= 1000;
             double nvar = Convert.ToDouble(numAsSupVar.Value);
             FormDiamEquiv form = new FormDiamEquiv(diam, nvar);
             form.ShowDialog();
@@ -331,7 +335,13 @@ namespace Programa_ELUt
         }
         private void btCalcDiamEquivInf_Click(object sender, EventArgs e)
         {
-            double diam = Convert.ToDouble(cmbAsInfDiam.Text) / 1000;
+            double diam;
+            if (!double.TryParse(cmbAsInfDiam.Text, out diam))
+            {
+                MessageBox.Show("Não inseriu correctamente todos os parâmetros.", "RENRELOR-ConServ", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            diam /= 1000;
             double nvar = Convert.ToDouble(numAsInfVar.Value);
             FormDiamEquiv form = new FormDiamEquiv(diam, nvar);
             form.ShowDialog();
@@ -368,6 +378,8 @@ namespace Programa_ELUt
                 largalm = Convert.ToDouble(tbLargAlma.Text);
                 altalm = Convert.ToDouble(tbAltAlma.Text);
                 recb = Convert.ToDouble(numRecob.Value) / 100;
+                if (rbAsupVar.Checked == true) { Convert.ToDouble(cmbAsSupDiam.Text); }
+                if (rbAinfVar.Checked == true) { Convert.ToDouble(cmbAsInfDiam.Text); }
 
                 if (rbAsupVar.Checked == true)
                 {

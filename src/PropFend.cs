@@ -33,7 +33,6 @@ namespace Programa_ELUt
             k3 = 3.4;
             k4 = 0.425;
             classExp = classExpIn;
-            classExp = "XC1";
             wMax = 0.4;
             ktTI = 0.6;
             ktInf = 0.4;

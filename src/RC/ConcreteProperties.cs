@@ -51,7 +51,14 @@ namespace RC
         {
             double fck = Convert.ToDouble(Concreteclass.Substring(1, 2));
             // Example: fck = 30 gives 0.30·30^(2/3) ≈ 2.90.
-            return 0.30 * (Math.Pow(fck, (2.0 / 3.0)));
+            if (fck <= 50)
+            {
+                return 0.30 * (Math.Pow(fck, (2.0 / 3.0)));
+            }
+            else//fck > 50
+            {
+                return 2.12 * Math.Log(1 + ((fck + 8) / 10));
+            }
         }
 
         ///<summary>Calcula o valor de fctk0.05 para uma classe de betão</summary>

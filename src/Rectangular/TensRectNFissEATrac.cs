@@ -39,8 +39,8 @@ namespace Programa_ELUt.Rectangular
             tipo = tipIn;
             impCalc = false;
             coefHomogen = coefH;
-            // Here the steel adds α·As rather than (α−1)·As, unlike the other two section classes.
-            areaBetaoHomog = dadosRect.Largura * dadosRect.Altura + coefHomogen * (dadosRect.AreaAcoInf + dadosRect.AreaAcoSup);
+            // Here the steel adds (α−1)·As, as in the other two section classes.
+            areaBetaoHomog = dadosRect.Largura * dadosRect.Altura + (coefHomogen - 1) * (dadosRect.AreaAcoInf + dadosRect.AreaAcoSup);
             n = N;
             m = 0;
             sigmaCSup = GetSigmaCSup();

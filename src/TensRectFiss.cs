@@ -238,15 +238,15 @@ namespace Programa_ELUt
                 double sol2 = myCubica.Sol2;
                 double sol3 = myCubica.Sol3;
 
-                if (sol1 > 0 & sol1 < d)
+                if (sol1 > 0 & sol1 <= dadosRect.Altura)
                 {
                     sol = sol1;
                 }
-                else if (sol2 > 0 & sol2 < d)
+                else if (sol2 > 0 & sol2 <= dadosRect.Altura)
                 {
                     sol = sol2;
                 }
-                else if (sol3 > 0 & sol3 < d)
+                else if (sol3 > 0 & sol3 <= dadosRect.Altura)
                 {
                     sol = sol3;
                 }

@@ -190,8 +190,8 @@ namespace Programa_ELUt
         }
         double GetXAlmaFC()
         {
-            // Cubic x³ + a·x² + b·x + c = 0. A root in (0, d) is preferred, and if none is found
-            // the result is 0.
+            // Cubic x³ + a·x² + b·x + c = 0. A root between 0 and the total height is preferred,
+            // and if none is found the result is 0.
             double a = -3 * (d+es);
             double aBet1 = dadosT.AltBanzo*(dadosT.LargBanzo-dadosT.LargAlma);
             double bBet1 = d + es - dadosT.AltBanzo/2;
@@ -219,16 +219,16 @@ namespace Programa_ELUt
                 double sol1 = resEquacubic.Sol1;
                 double sol2 = resEquacubic.Sol2;
                 double sol3 = resEquacubic.Sol3;
-                if (sol1 > 0 & sol1 < d)
+                if (sol1 > 0 & sol1 <= dadosT.AltAlma + dadosT.AltBanzo)
                 {
                     solucao = sol1;
                 }
-                else if (sol2 > 0 & sol2 < d)
+                else if (sol2 > 0 & sol2 <= dadosT.AltAlma + dadosT.AltBanzo)
                 {
                     solucao = sol2;
 
                 }
-                else if (sol3 > 0 & sol3 < d)
+                else if (sol3 > 0 & sol3 <= dadosT.AltAlma + dadosT.AltBanzo)
                 {
                     solucao = sol3;
                 }

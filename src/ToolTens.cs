@@ -713,6 +713,14 @@ namespace Programa_ELUt
                 classeBetao = cmbClasseBetao.Text;
 
                 betao.CaractPerso = false;
+
+                // A new class changes Ecm, so Eceff and α are recomputed from the current φ.
+                concrete = RC.Concrete.GetConcrete(classeBetao);
+                betao.ActBetao(concrete, classeBetao);
+                eceff = betao.Ecm / (1 + coefFluencia);
+                coefHomogen = aco.Es / eceff;
+                tbEceffVal.Text = eceff.ToString("N2");
+                tbCoefHomogVal.Text = coefHomogen.ToString("N2");
             }
 
             this.VerifNaoEf();

@@ -167,9 +167,9 @@ namespace Programa_ELUt
                             {
                                 estSec.Fissurada = true;
                                 // This is the distribution coefficient ζ = 1 − β(Mcr/M)² with β =
-                                // 0.5, but the ratio is not squared here. For example, MCr = 40
-                                // and m = 80 give ζ = 0.75. At m = MCr, ζ = 0.5.
-                                estSec.Dzeta = 1 - 0.5 * (tensNFiss.MCr / m);
+                                // 0.5. For example, MCr = 40 and m = 80 give ζ = 0.875. At m =
+                                // MCr, ζ = 0.5.
+                                estSec.Dzeta = 1 - 0.5 * (tensNFiss.MCr / m) * (tensNFiss.MCr / m);
                             }
 
                             casoReg = Registo.AddNextLineText(casoReg, "ζ = " + estSec.Dzeta.ToString("N2"));
@@ -234,7 +234,7 @@ namespace Programa_ELUt
                             else if (m >= tensTNFiss.MCr)
                             {
                                 estSec.Fissurada = true;
-                                estSec.Dzeta = 1 - 0.5 * (tensTNFiss.MCr / m);
+                                estSec.Dzeta = 1 - 0.5 * (tensTNFiss.MCr / m) * (tensTNFiss.MCr / m);
                             }
 
                             casoReg = Registo.AddNextLineText(casoReg, "ζ = " + estSec.Dzeta.ToString("N2"));
@@ -326,7 +326,7 @@ namespace Programa_ELUt
                             else if (m >= tensNFiss.MCr)
                             {
                                 estSec.Fissurada = true;
-                                estSec.Dzeta = 1 - 0.5 * (tensNFiss.MCr / m);
+                                estSec.Dzeta = 1 - 0.5 * (tensNFiss.MCr / m) * (tensNFiss.MCr / m);
                             }
 
                             break;
@@ -384,7 +384,7 @@ namespace Programa_ELUt
                             else if (m >= tensTNFiss.MCr)
                             {
                                 estSec.Fissurada = true;
-                                estSec.Dzeta = 1 - 0.5 * (tensTNFiss.MCr / m);
+                                estSec.Dzeta = 1 - 0.5 * (tensTNFiss.MCr / m) * (tensTNFiss.MCr / m);
                             }
 
                             break;

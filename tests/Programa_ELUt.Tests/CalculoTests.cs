@@ -66,7 +66,7 @@ namespace Programa_ELUt.Tests
             Assert.Equal(mCr, abaixo.NOrMCrack, 6);
             Assert.False(abaixo.Fissurada);
             Assert.True(acima.Fissurada);
-            Assert.Equal(1 - 0.5 / 1.01, acima.Dzeta, 9);
+            Assert.Equal(1 - 0.5 / (1.01 * 1.01), acima.Dzeta, 9);
         }
 
         [Fact]

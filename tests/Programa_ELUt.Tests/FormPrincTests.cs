@@ -114,6 +114,7 @@ namespace Programa_ELUt.Tests
                 Assert.Equal(textos.GetString("Form_titulo", new CultureInfo("en")), janela.Text);
                 Assert.Equal(textos.GetString("menuItemNovo", new CultureInfo("en")), Campo<ToolStripMenuItem>(janela, "menuItemNovo").Text);
                 Assert.NotEqual(textos.GetString("menuItemNovo", new CultureInfo("pt")), Campo<ToolStripMenuItem>(janela, "menuItemNovo").Text);
+                Assert.Equal(textos.GetString("lbMateriais", new CultureInfo("en")), Controlo<Label>(janela, "lbMateriais").Text);
                 Assert.Equal("Custom...", Controlo<ComboBox>(janela, "cmbClasseBetao").Text);
                 Assert.True(Campo<Betao>(janela, "betao").CaractPerso);
                 Assert.Equal("77", Controlo<TextBox>(janela, "tbMCombCar").Text);
@@ -223,6 +224,10 @@ namespace Programa_ELUt.Tests
         public void Materiais_BetaoPersonalizadoNoDialogo_UsadoNaVerificacao()
         {
             FormPrinc janela = Arrancar();
+            // Above C50/60, fctm = 2.12 ln(1 + fcm/10) (EC2 Table 3.1).
+            Controlo<ComboBox>(janela, "cmbClasseBetao").SelectedItem = "C55/67";
+            Controlo<Button>(janela, "butVerif").PerformClick();
+            Assert.Equal(2.12 * System.Math.Log(1 + 6.3), Campo<Betao>(janela, "betao").Fctm, 9);
             Controlo<ComboBox>(janela, "cmbClasseBetao").SelectedItem = "Person...";
             var dialogos = Responder(dialogo =>
             {

@@ -105,6 +105,30 @@ namespace Programa_ELUt.Tests
         }
 
         [Fact]
+        public void FlexaoComposta_TComBanzoDaLarguraDaAlma_TemAFlechaDoRectangulo()
+        {
+            // A T whose flange is as wide as its web is the 0.30 x 0.55 rectangle with the same bars.
+            Func<string, double> flecha = seccao =>
+            {
+                FormPrinc janela = Arrancar();
+                Campo<DadosT>(janela, "dadosT").LargBanzo = 0.30;
+                Campo<DadosT>(janela, "dadosT").LargAlma = 0.30;
+                Controlo<ComboBox>(janela, "cmbGeometria").SelectedItem = seccao;
+                Controlo<CheckBox>(janela, "chbN").Checked = true;
+                foreach (string comb in new[] { "Car", "Freq", "QPerm" })
+                {
+                    Controlo<TextBox>(janela, "tbNComb" + comb).Text = "300";
+                    Controlo<TextBox>(janela, "tbMComb" + comb).Text = "200";
+                }
+                Controlo<Button>(janela, "butVerif").PerformClick();
+                double valor = Campo<VerifDef>(janela, "verifDef").Deform.FlechaTotal;
+                janela.Dispose();
+                return valor;
+            };
+            Assert.Equal(flecha("Rectangular"), flecha("T"), 9);
+        }
+
+        [Fact]
         public void EixoNeutroForaDaSeccao_MostraMensagemESemResultados()
         {
             string mensagem = null;

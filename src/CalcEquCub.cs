@@ -26,14 +26,11 @@ namespace Programa_ELUt
             // be nonzero: every step divides by it, and a zero a gives infinities or NaN instead
             // of an exception.
             double p = (3 * c / a - (b * b) / (a * a)) / 3;
-            p.ToString();
             double q = (2 * (b * b * b) / (a * a * a) - 9 * b * c / (a * a) + 27 * d / a) / 27;
-            q.ToString();
             // The sign of delta chooses the method. If delta <= 0 there are three real roots
             // (trigonometric form). If delta > 0 there is one real root plus a complex pair
             // (Cardano form).
             double delta = (q * q) / 4 + (p * p * p) / 27;
-            delta.ToString();
             double m; double n1; double n2; double x;
             if (delta <= 0)
             {
@@ -41,24 +38,17 @@ namespace Programa_ELUt
                 // the square root is real.
                 double Phi = (q * q) / 4 - delta;
                 double raiz_de_Phi = Math.Pow(Phi, 0.5);
-                raiz_de_Phi.ToString();
                 // Math.Pow returns NaN for a negative base with a fractional exponent. Every cube
                 // root here is therefore taken of a non-negative value, and the later branches
                 // split on sign for that reason.
                 double cubo_da_raiz_de_Phi = Math.Pow(raiz_de_Phi, 0.333333333333333333);
-                cubo_da_raiz_de_Phi.ToString();
                 // Example for x³ - 7x + 6: p = -7, q = 6, delta ≈ -3.70. The cube root of
                 // sqrt(Phi) is ≈ 1.528, and acos(-0.842) ≈ 2.572.
                 double arcCos_de_Magia = Math.Acos(0 - q / (2 * raiz_de_Phi));
-                arcCos_de_Magia.ToString();
                 double n = cubo_da_raiz_de_Phi * (-1);
-                n.ToString();
                 double cos = Math.Cos(arcCos_de_Magia / 3);
-                cos.ToString();
                 double raiz3vezesSen = Math.Pow(3, 0.5) * Math.Sin(arcCos_de_Magia / 3);
-                raiz3vezesSen.ToString();
                 double m2 = b / (3 * a) * (-1);
-                m2.ToString();
                 // Continuing the example: the roots come out as 2 here, then -3 (sol2) and 1
                 // (sol3).
                 m = 2 * cubo_da_raiz_de_Phi * Math.Cos(arcCos_de_Magia / 3) - b / (3 * a);
@@ -75,53 +65,41 @@ namespace Programa_ELUt
             {
                 double frs = 0 - q;
                 double nsUm2Sig = frs / 2 + Math.Pow(delta, 0.5);
-                nsUm2Sig.ToString();
                 // The cube root of -q/2 + sqrt(delta) is taken directly when non-negative.
                 // Otherwise it is taken of the negated value and then negated back, to stay clear
                 // of the NaN from Pow.
                 if (nsUm2Sig >= 0)
                 {
                     double cbr = Math.Pow(nsUm2Sig, 0.333333333333333333);
-                    double cbrC = cbr;
-                    cbrC.ToString();
                     double ns = frs / 2 - Math.Pow(delta, 0.5);
-                    ns.ToString();
-                    double tr = 0.333333333333333333;
-                    tr.ToString();
 
                     // The second Cardano term -q/2 - sqrt(delta) gets the same sign treatment.
-                    // Here mobil holds the cube root of its magnitude, so cbr - mobil is the sum
+                    // Here cbrNs holds the cube root of its magnitude, so cbr - cbrNs is the sum
                     // of the two signed cube roots.
                     if (ns < 0)
                     {
-                        double mobil = Math.Pow(0 - ns, 0.333333333333333333);
-                        double mobilC = mobil;
-                        mobilC.ToString();
-                        double mobil1 = cbr - mobil - (b) / (3 * a);
-                        sol1 = mobil1;
-                        double mobil2 = 0 - ((cbr - mobil) / 2) - (b) / (3 * a);
-                        double mobil3 = (cbr + mobil) * (Math.Sqrt(3) / 2);
-                        sol2 = mobil2 + mobil3;
-                        double mobil4 = 0 - ((cbr - mobil) / 2) - (b) / (3 * a);
-                        double mobil5 = (cbr + mobil) * Math.Sqrt(3) / 2;
-                        sol3 = mobil4 + mobil5;
+                        double cbrNs = Math.Pow(0 - ns, 0.333333333333333333);
+                        sol1 = cbr - cbrNs - b / (3 * a);
+                        double parteReal2 = 0 - ((cbr - cbrNs) / 2) - b / (3 * a);
+                        double parteImag2 = (cbr + cbrNs) * (Math.Sqrt(3) / 2);
+                        sol2 = parteReal2 + parteImag2;
+                        double parteReal3 = 0 - ((cbr - cbrNs) / 2) - b / (3 * a);
+                        double parteImag3 = (cbr + cbrNs) * Math.Sqrt(3) / 2;
+                        sol3 = parteReal3 + parteImag3;
                         solRealUnica = true;
                         solucao = sol1;
                     }
 
                     if (ns >= 0)
                     {
-                        double mobil29 = Math.Pow(0 - (0 - ns), 0.333333333333333333);
-                        double mobil30 = mobil29;
-                        mobil30.ToString();
-                        double mobil31 = cbr + mobil30 - b / (3 * a);
-                        sol1 = mobil31;
-                        double mobil32 = 0 - ((cbr + mobil30) / 2) - b / (3 * a);
-                        double mobil33 = (cbr - mobil30) * (Math.Sqrt(3) / 2);
-                        sol2 = mobil32 + mobil33;
-                        double mobil34 = 0 - ((cbr + mobil30) / 2) - b / (3 * a);
-                        double mobil35 = (cbr - mobil30) * Math.Sqrt(3) / 2;
-                        sol3 = mobil34 + mobil35;
+                        double cbrNs = Math.Pow(ns, 0.333333333333333333);
+                        sol1 = cbr + cbrNs - b / (3 * a);
+                        double parteReal2 = 0 - ((cbr + cbrNs) / 2) - b / (3 * a);
+                        double parteImag2 = (cbr - cbrNs) * (Math.Sqrt(3) / 2);
+                        sol2 = parteReal2 + parteImag2;
+                        double parteReal3 = 0 - ((cbr + cbrNs) / 2) - b / (3 * a);
+                        double parteImag3 = (cbr - cbrNs) * Math.Sqrt(3) / 2;
+                        sol3 = parteReal3 + parteImag3;
                         solRealUnica = true;
                         solucao = sol1;
                     }
@@ -129,43 +107,34 @@ namespace Programa_ELUt
 
                 if (nsUm2Sig < 0)
                 {
-                    double rCUminusNSalgoC = Math.Pow(0 - nsUm2Sig, 0.333333333333333333);
                     // Restores the sign stripped off before the cube root.
-                    double rCUminusNSalgoCC = 0 - rCUminusNSalgoC;
-                    rCUminusNSalgoCC.ToString();
+                    double cbr = 0 - Math.Pow(0 - nsUm2Sig, 0.333333333333333333);
                     double nsNeg = frs / 2 - Math.Pow(delta, 0.5);
-                    nsNeg.ToString();
 
                     if (nsNeg < 0)
                     {
-                        double mobil19 = Math.Pow(0 - nsNeg, 0.333333333333333333);
-                        double mobil20 = mobil19;
-                        mobil20.ToString();
-                        double mobil21 = rCUminusNSalgoCC - mobil20 - b / (3 * a);
-                        sol1 = mobil21;
-                        double mobil22 = 0 - ((rCUminusNSalgoCC - mobil20) / 2) - b / (3 * a);
-                        double mobil23 = (rCUminusNSalgoCC + mobil20) * (Math.Sqrt(3) / 2);
-                        sol2 = mobil22 + mobil23;
-                        double mobil24 = 0 - ((rCUminusNSalgoCC - mobil20) / 2) - b / (3 * a);
-                        double mobil25 = (rCUminusNSalgoCC + mobil20) * Math.Sqrt(3) / 2;
-                        sol3 = mobil24 + mobil25;
+                        double cbrNs = Math.Pow(0 - nsNeg, 0.333333333333333333);
+                        sol1 = cbr - cbrNs - b / (3 * a);
+                        double parteReal2 = 0 - ((cbr - cbrNs) / 2) - b / (3 * a);
+                        double parteImag2 = (cbr + cbrNs) * (Math.Sqrt(3) / 2);
+                        sol2 = parteReal2 + parteImag2;
+                        double parteReal3 = 0 - ((cbr - cbrNs) / 2) - b / (3 * a);
+                        double parteImag3 = (cbr + cbrNs) * Math.Sqrt(3) / 2;
+                        sol3 = parteReal3 + parteImag3;
                         solRealUnica = true;
                         solucao = sol1;
                     }
 
                     if (nsNeg >= 0)
                     {
-                        double mobil39 = Math.Pow(0 - (0 - nsNeg), 0.333333333333333333);
-                        double mobil40 = mobil39;
-                        mobil40.ToString();
-                        double mobil41 = rCUminusNSalgoCC + mobil40 - b / (3 * a);
-                        sol1 = mobil41;
-                        double mobil42 = 0 - ((rCUminusNSalgoCC + mobil40) / 2) - b / (3 * a);
-                        double mobil43 = (rCUminusNSalgoCC - mobil40) * (Math.Sqrt(3) / 2);
-                        sol2 = mobil42 + mobil43;
-                        double mobil44 = 0 - ((rCUminusNSalgoCC + mobil40) / 2) - b / (3 * a);
-                        double mobil45 = (rCUminusNSalgoCC - mobil40) * Math.Sqrt(3) / 2;
-                        sol3 = mobil44 + mobil45;
+                        double cbrNs = Math.Pow(nsNeg, 0.333333333333333333);
+                        sol1 = cbr + cbrNs - b / (3 * a);
+                        double parteReal2 = 0 - ((cbr + cbrNs) / 2) - b / (3 * a);
+                        double parteImag2 = (cbr - cbrNs) * (Math.Sqrt(3) / 2);
+                        sol2 = parteReal2 + parteImag2;
+                        double parteReal3 = 0 - ((cbr + cbrNs) / 2) - b / (3 * a);
+                        double parteImag3 = (cbr - cbrNs) * Math.Sqrt(3) / 2;
+                        sol3 = parteReal3 + parteImag3;
                         solRealUnica = true;
                         solucao = sol1;
                     }

@@ -73,8 +73,8 @@ namespace Programa_ELUt
                         // dictionary value holds the picture file path.
                         if (string.CompareOrdinal(replaceWord.Key, imagePath) == 0)
                         {
-                            object saveOldRTF = false;
-                            object linkToFile = true;
+                            object linkToFile = false;
+                            object saveWithDocument = true;
 
                             tmpRange.Find.Text = replaceWord.Key;
                             // This Find runs with every option missing and no replacement; its
@@ -86,12 +86,11 @@ namespace Programa_ELUt
                                                       missing_object, missing_object, missing_object,
                                                       missing_object, missing_object, missing_object);
 
-                            object saveWithOldDocument = tmpRange;
-                            // The picture goes in at the application's Selection range, not at
-                            // tmpRange or the found text, so its position depends on where the
-                            // Selection stands when this runs.
+                            object range = tmpRange;
+                            // The picture goes in at range, which the Find above has narrowed to
+                            // the placeholder it found.
                             if (placeholderFound)
-                                oWord.Selection.Range.InlineShapes.AddPicture(replaceWord.Value, ref saveOldRTF, ref linkToFile, ref saveWithOldDocument);
+                                oWord.Selection.Range.InlineShapes.AddPicture(replaceWord.Value, ref linkToFile, ref saveWithDocument, ref range);
                             tmpRange.Find.Text = replaceWord.Key;
                             // Once the picture is in, every remaining copy of the placeholder in
                             // this story is deleted by replacing it with an empty string.

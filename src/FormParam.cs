@@ -3000,7 +3000,7 @@ namespace Programa_ELUt
             this.propFend.KtInf = ParseCoef(this.cbKtInf.Text);
             this.propFend.K3 = Convert.ToDouble(this.tbK3.Text);
             this.propFend.K4 = Convert.ToDouble(this.tbK4.Text);
-            this.propFend.ClassExp = Convert.ToString(this.cbClassExp.Text);
+            this.propFend.ClassExp = this.cbClassExp.Text;
             this.propFend.WMax = Convert.ToDouble(this.tbWMax.Text);
 
             this.propDef.L = Convert.ToDouble(this.tbL.Text);
@@ -3042,7 +3042,7 @@ namespace Programa_ELUt
             }
             // The limit is parsed from its N5 text, so it is stored to five decimals.
             this.propDef.FlTotMax = Convert.ToDouble(this.tbFleTotMax.Text);
-            this.propDef.FlecTotMaxL = Convert.ToString(this.cbFlecTotLim.Text);
+            this.propDef.FlecTotMaxL = this.cbFlecTotLim.Text;
             if (this.cbFlecDifLim.Text == "Definir...")
             {
                 this.propDef.FleDifL = false;
@@ -3051,7 +3051,7 @@ namespace Programa_ELUt
             {
                 this.propDef.FleDifL = true;
             }
-            this.propDef.FlecDifMaxL = Convert.ToString(this.cbFlecDifLim.Text);
+            this.propDef.FlecDifMaxL = this.cbFlecDifLim.Text;
             this.propDef.FlDifMax = Convert.ToDouble(this.tbFleDifMax.Text);
         }
 

@@ -635,14 +635,6 @@ namespace Programa_ELUt
                 {
                     if (!armTracNIns)
                     {
-                        if (rbAsupVar.Checked)
-                        {
-                            Convert.ToDouble(cmbAsSupDiam.Text);
-                        }
-                        if (rbAinfVar.Checked)
-                        {
-                            Convert.ToDouble(cmbAsInfDiam.Text);
-                        }
                         dadosRect.Largura = Convert.ToDouble(tbLargura.Text);
                         dadosRect.Altura = Convert.ToDouble(tbAltura.Text);
                         // Centimetres back to metres, for example 2.5 becomes 0.025.
@@ -894,8 +886,8 @@ namespace Programa_ELUt
         }
 
         /// <summary>
-        /// Checks that width and height parse, and that the top steel in the chosen mode is not
-        /// negative. Bottom steel is checked by VerArmTrac.
+        /// Checks that width, height and the bar diameters in use parse, and that the top steel in
+        /// the chosen mode is not negative. Bottom steel is checked by VerArmTrac.
         /// </summary>
         private void VerDadInt()
         {
@@ -904,6 +896,8 @@ namespace Programa_ELUt
                 dadMalIns = false;
                 Convert.ToDouble(tbLargura.Text);
                 Convert.ToDouble(tbAltura.Text);
+                if (rbAsupVar.Checked) { Convert.ToDouble(cmbAsSupDiam.Text); }
+                if (rbAinfVar.Checked) { Convert.ToDouble(cmbAsInfDiam.Text); }
                 if (rbAsupVar.Checked)
                 {
                     if (!dadMalIns & numAsSupVar.Value >= 0)
@@ -928,7 +922,7 @@ namespace Programa_ELUt
 
         /// <summary>
         /// Bottom steel is required: a bar count above zero, or a parsed area above zero. Bar
-        /// diameters are not checked here, and a bad one fails later while saving.
+        /// diameters are checked in VerDadInt.
         /// </summary>
         private void VerArmTrac()
         {

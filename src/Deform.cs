@@ -250,9 +250,8 @@ namespace Programa_ELUt
             curvFlexConst = GetCurvFlex(mResNFissConst, mResFissConst, verifSec.DzetaTc, propBetaoTc.Ecd, inerNFissConst, inerFissConst);
             curvRetrConst = GetCurvRetr(propBetaoTc.ExtRetBet, verifSec.DzetaTc, propBetaoTc.CoefHomogen, xNFissConst, xFissConst, inerNFissConst,
                 inerFissConst);
-            // Only the flexural curvature enters flechaConst; curvRetrConst is computed and logged
-            // but not added.
-            flechaConst = propDef.K * Math.Pow(propDef.L, 2) * (curvFlexConst);
+            // As for flechaTotal, the flexural and shrinkage curvatures at tc are added.
+            flechaConst = propDef.K * Math.Pow(propDef.L, 2) * (curvFlexConst + curvRetrConst);
             // The deferred deflection is the part that grows after tc, so it can be negative if
             // flechaConst is larger than flechaTotal.
             flechaDif = flechaTotal - flechaConst;
@@ -299,7 +298,9 @@ namespace Programa_ELUt
         {
             // This is the first moment of the steel about the neutral axis, bottom steel minus top
             // steel; shrinkage curvature is the shrinkage strain times the modular ratio times
-            // this first moment over the inertia.
+            // this first moment over the inertia. The strain is stored negative, as a shortening;
+            // EC2 (7.21) takes the free shrinkage strain, so its magnitude is used here.
+            extRet = Math.Abs(extRet);
             double numNInf = areaAcoInf * (d - xNF) - areaAcoSup * (xNF - dc);
             double numInf = areaAcoInf * (d - xF) - areaAcoSup * (xF - dc);
             double parcNFiss = (1 - dzeta) * extRet * coefH * (numNInf / iNF);

@@ -38,6 +38,7 @@ namespace Programa_ELUt
             InitializeComponent();
 
             kInicial = kapInicial;
+            kapa = kapInicial;
             dadMalIns = false;
 
             //defines initial language
@@ -454,8 +455,7 @@ namespace Programa_ELUt
         }
 
         /// <summary>
-        /// Read after the dialog closes. It holds k on OK and kInicial on Cancel. Closing any other
-        /// way leaves it at 0.
+        /// Read after the dialog closes. It holds k on OK and kInicial on Cancel or any other close.
         /// </summary>
         public double Kapa
         {

@@ -124,9 +124,9 @@ namespace Programa_ELUt
 
         private void VerifDeformacao()
         {
-            // The total deflection limit is span/250, so L = 6 gives 0.024 in the same unit. The
+            // The total deflection limit is the one chosen in FormParam (span/250 by default). The
             // test is strict, so a deflection equal to the limit fails.
-            double fLimite = propDef.L/250;
+            double fLimite = propDef.FlTotMax;
             if (deform.FlechaTotal < fLimite)
             {
                 verif.FlTot = true;
@@ -140,8 +140,8 @@ namespace Programa_ELUt
             // already held.
             if (propDef.CarDif)
             {
-                // Half the total limit: span/500, so L = 6 gives 0.012.
-                double fLimitPos = propDef.L / 500;
+                // The limit chosen in FormParam (span/500 by default).
+                double fLimitPos = propDef.FlDifMax;
                 if (deform.FlechaDif < fLimitPos)
                 {
                     verif.FlPost = true;

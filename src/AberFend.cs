@@ -78,12 +78,12 @@ namespace Programa_ELUt
             dc = dadosRect.Recob;
             // c is the clear cover to the bar surface, which is the cover to the bar axis minus
             // half the diameter. For example, 0.05 - 0.016/2 = 0.042.
-            cInf = dadosRect.Recob - dadosRect.DiametroInf / 2;   
+            cInf = dadosRect.Recob - dadosRect.DiamEqInf / 2;   
             // cSup is only used by the top-face calculation, which runs only for EAtrac. In other
             // cases it is left at zero.
             if(solicitacao == Solicitacao.EAtrac)
             {
-                cSup = dadosRect.Recob - dadosRect.DiametroSup / 2;
+                cSup = dadosRect.Recob - dadosRect.DiamEqSup / 2;
             }                             
             // k2 must be set before AddRegDados logs it and before GetSrMax uses it.
             GetK2();
@@ -105,7 +105,7 @@ namespace Programa_ELUt
                 wk = Math.Max(wkInf, wkSup);
                 reg = Registo.AddDivision(reg);
                 reg = Registo.AddNextLineText(reg, "Largura de fendas máxima:");
-                reg = Registo.AddNextLineText(reg, "wk,Max = " + wk.ToString("N3") + " m");
+                reg = Registo.AddNextLineText(reg, "wk,Max = " + wk.ToString("N3") + " mm");
             }           
             regOut = reg;
         }
@@ -134,11 +134,11 @@ namespace Programa_ELUt
             d = dadosT.AltAlma + dadosT.AltBanzo - dadosT.Recob;
             dc = dadosT.Recob;
             GetK2();
-            cInf = dadosT.Recob - dadosT.DiametroInf / 2;
+            cInf = dadosT.Recob - dadosT.DiamEqInf / 2;
 
             if (solicitacao == Solicitacao.EAtrac)
             {
-                cSup = dadosT.Recob - dadosT.DiametroSup / 2;
+                cSup = dadosT.Recob - dadosT.DiamEqSup / 2;
             }
             GetK2();
             AddRegDados();
@@ -158,7 +158,7 @@ namespace Programa_ELUt
                 wk = Math.Max(wkInf, wkSup);
                 reg = Registo.AddDivision(reg);
                 reg = Registo.AddNextLineText(reg, "Largura de fendas máxima:");
-                reg = Registo.AddNextLineText(reg, "wk,Max = " + wk.ToString("N3") + " m");
+                reg = Registo.AddNextLineText(reg, "wk,Max = " + wk.ToString("N3") + " mm");
             }
             regOut = reg;
         }
@@ -172,13 +172,12 @@ namespace Programa_ELUt
         private void CalcWInfRect()
         {
             sigmaSInf = tensoes.SigmaSInf / 1000;
-            diamEquivInf = dadosRect.DiametroInf;
+            diamEquivInf = dadosRect.DiamEqInf;
             areaBetaoEffectInf = GetAreaBetaoEffectInf();
             rhoCEffectInf = dadosRect.AreaAcoInf / areaBetaoEffectInf;
             srMaxInf = GetSrMax(diamEquivInf, rhoCEffectInf, cInf);
             esmEcmInf = GetEsmEcm(sigmaSInf, rhoCEffectInf);
-            // The factor 1000 matches the 1000 applied to Es in GetEsmEcm, so wk stays in the same
-            // length unit as sr,max.
+            // The factor 1000 turns sr,max from m into mm, so wk is in mm, as WMax is.
             wkInf = srMaxInf * 1000 * esmEcmInf;
         }
 
@@ -189,7 +188,7 @@ namespace Programa_ELUt
         private void CalcWSupRect()
         {                        
             sigmaSSup = tensoes.SigmaSSup / 1000;
-            diamEquivSup = dadosRect.DiametroSup;
+            diamEquivSup = dadosRect.DiamEqSup;
             areaBetaoEffectSup = GetAreaBetaoEffectSup();
             rhoCEffectSup = dadosRect.AreaAcoSup / areaBetaoEffectSup;
             srMaxSup = GetSrMax(diamEquivSup, rhoCEffectSup, cSup);
@@ -200,7 +199,7 @@ namespace Programa_ELUt
         private void CalcWInfT()
         {
             sigmaSInf = tensoes.SigmaSInf / 1000;
-            diamEquivInf = dadosT.DiametroInf;
+            diamEquivInf = dadosT.DiamEqInf;
             areaBetaoEffectInf = GetAreaBetaoEffectInf();
             rhoCEffectInf = dadosT.AreaAcoInf / areaBetaoEffectInf;
             srMaxInf = GetSrMax(diamEquivInf, rhoCEffectInf, cInf);
@@ -211,7 +210,7 @@ namespace Programa_ELUt
         private void CalcWSupT()
         {
             sigmaSSup = tensoes.SigmaSSup / 1000;
-            diamEquivSup = dadosT.DiametroSup;
+            diamEquivSup = dadosT.DiamEqSup;
             areaBetaoEffectSup = GetAreaBetaoEffectSup();
             rhoCEffectSup = dadosT.AreaAcoSup / areaBetaoEffectSup;
             srMaxSup = GetSrMax(diamEquivSup, rhoCEffectSup, cSup);
@@ -365,7 +364,7 @@ namespace Programa_ELUt
 
             reg = Registo.AddDivision(reg);
             reg = Registo.AddNextLineText(reg, "Cracking width/Largura de fendas:");
-            reg = Registo.AddNextLineText(reg, "wk = " + wkInf.ToString("N3") + " m");
+            reg = Registo.AddNextLineText(reg, "wk = " + wkInf.ToString("N3") + " mm");
         }
 
         void AddRegSup()
@@ -386,7 +385,7 @@ namespace Programa_ELUt
 
             reg = Registo.AddDivision(reg);
             reg = Registo.AddNextLineText(reg, "Cracking width/Largura de fendas':");
-            reg = Registo.AddNextLineText(reg, "wk' = " + wkSup.ToString("N3") + " m");
+            reg = Registo.AddNextLineText(reg, "wk' = " + wkSup.ToString("N3") + " mm");
         }
 
         #endregion

@@ -437,8 +437,8 @@ namespace Programa_ELUt
 
             // Desenho do "x" gráfico na seção
             graphics.DrawLine(penX, x1, y1, x2, y2);
-            // Positive x points the start arrowhead up; negative x points it down. The end
-            // arrowhead always points down.
+            // Positive x points the start arrowhead up and the end one down; negative x flips
+            // both.
             if (x >= 0)
             {
                 DrawTriangVertSup(x1, y1);
@@ -449,7 +449,7 @@ namespace Programa_ELUt
             if (x >= 0)
                 DrawTriangVertInf(x2, y2);
             else
-                DrawTriangVertInf(x2, y2);
+                DrawTriangVertSup(x2, y2);
 
             // Anotação das informações sobre o 'x' gráfico 
             Font font = new Font("Microsoft Sans Serif", 10);

@@ -600,8 +600,9 @@ namespace Programa_ELUt
         //Calcular Tensões
         private void menuItemCalcTens_Click(object sender, EventArgs e)
         {
-            // Gathers the current state into a single Elemento for the tension tool.
-            // ActualizObject is not called first, so the text boxes are not read again here.
+            // Gathers the current state into a single Elemento for the tension tool, with the
+            // forces and the N/M ticks read again from the text boxes.
+            ActualizObject();
             Elemento elem = new Elemento(dadosElem, tipoDeSeccao, dadosRect, dadosT, classeBetao, betao, classeAco, aco, solicitacao, esforcos, parametros, 
                                                 propInicBetao, propBetaoTc, propBetaoInf, propFend, propDef);
             ToolTens FTens = new ToolTens(elem);

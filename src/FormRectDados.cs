@@ -886,8 +886,8 @@ namespace Programa_ELUt
         }
 
         /// <summary>
-        /// Checks that width, height and the bar diameters in use parse, and that the top steel in
-        /// the chosen mode is not negative. Bottom steel is checked by VerArmTrac.
+        /// Checks that width, height and the bar diameters in use parse, that those diameters fit
+        /// the Φeq boxes, and that the top steel in the chosen mode is not negative. Bottom steel is checked by VerArmTrac.
         /// </summary>
         private void VerDadInt()
         {
@@ -896,8 +896,17 @@ namespace Programa_ELUt
                 dadMalIns = false;
                 Convert.ToDouble(tbLargura.Text);
                 Convert.ToDouble(tbAltura.Text);
-                if (rbAsupVar.Checked) { Convert.ToDouble(cmbAsSupDiam.Text); }
-                if (rbAinfVar.Checked) { Convert.ToDouble(cmbAsInfDiam.Text); }
+                // A bar diameter must also fit its Φeq box, which the next Load fills with it.
+                if (rbAsupVar.Checked)
+                {
+                    decimal diamSup = Convert.ToDecimal(cmbAsSupDiam.Text);
+                    dadMalIns |= diamSup < nbAsSupDEq.Minimum || diamSup > nbAsSupDEq.Maximum;
+                }
+                if (rbAinfVar.Checked)
+                {
+                    decimal diamInf = Convert.ToDecimal(cmbAsInfDiam.Text);
+                    dadMalIns |= diamInf < nbAsInfDEq.Minimum || diamInf > nbAsInfDEq.Maximum;
+                }
                 if (rbAsupVar.Checked)
                 {
                     if (!dadMalIns & numAsSupVar.Value >= 0)

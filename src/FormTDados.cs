@@ -378,8 +378,17 @@ namespace Programa_ELUt
                 largalm = Convert.ToDouble(tbLargAlma.Text);
                 altalm = Convert.ToDouble(tbAltAlma.Text);
                 recb = Convert.ToDouble(numRecob.Value) / 100;
-                if (rbAsupVar.Checked == true) { Convert.ToDouble(cmbAsSupDiam.Text); }
-                if (rbAinfVar.Checked == true) { Convert.ToDouble(cmbAsInfDiam.Text); }
+                // A bar diameter must also fit its Φeq box, which the next Load fills with it.
+                if (rbAsupVar.Checked == true)
+                {
+                    decimal diamSup = Convert.ToDecimal(cmbAsSupDiam.Text);
+                    dadMalIns |= diamSup < nbAsSupDEq.Minimum || diamSup > nbAsSupDEq.Maximum;
+                }
+                if (rbAinfVar.Checked == true)
+                {
+                    decimal diamInf = Convert.ToDecimal(cmbAsInfDiam.Text);
+                    dadMalIns |= diamInf < nbAsInfDEq.Minimum || diamInf > nbAsInfDEq.Maximum;
+                }
 
                 if (rbAsupVar.Checked == true)
                 {

@@ -207,9 +207,7 @@ namespace Programa_ELUt
                     break;
 
                 case TipoDeSeccao.EmT:
-                    // For T sections, the log heading says "Cracked" even though the uncracked
-                    // calculation TensTNFiss is used.
-                    casoReg = Registo.AddText(casoReg, "Cracked cross-section/Secção fissurada");
+                    casoReg = Registo.AddText(casoReg, "Non-cracked cross-section/Secção não fissurada");
                     casoReg = Registo.AddDivision(casoReg);
 
                     TensTNFiss tensTNFiss = new TensTNFiss(dadosT, solicitacao, betao, aco, n, m, coefHom, ref casoReg, "estSec");
@@ -359,7 +357,7 @@ namespace Programa_ELUt
 
                 case TipoDeSeccao.EmT:
 
-                    casoReg = Registo.AddText(casoReg, "Cracked cross-section/Secção fissurada");
+                    casoReg = Registo.AddText(casoReg, "Non-cracked cross-section/Secção não fissurada");
                     casoReg = Registo.AddDivision(casoReg);
 
                     TensTNFiss tensTNFiss = new TensTNFiss(dadosT, solicitacao, betao, aco, n, m, coefHom, ref casoReg, "estSec");

@@ -374,8 +374,8 @@ namespace Programa_ELUt.EmT
 
         private void VerifX()
         {
-            // The x = 0 fallback from the root search is not flagged here.
-            if (x < 0 | x > dadosT.AltAlma + dadosT.AltBanzo)
+            // An x of 0 from the root fallback is rejected by this check.
+            if (x <= 0 | x > dadosT.AltAlma + dadosT.AltBanzo)
             {
                 impCalc = true;
             }

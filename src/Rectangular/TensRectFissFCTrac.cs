@@ -122,7 +122,7 @@ namespace Programa_ELUt.Rectangular
 				else if(s3>0 & s3<d)
 				{sol = s3;}
 				else 
-				{sol = 0;}
+				{sol = 0; impCalc = true;}
 			}
 			
 			return sol;

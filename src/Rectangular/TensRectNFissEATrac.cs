@@ -2,7 +2,7 @@ namespace Programa_ELUt.Rectangular
 {
     /// <summary>
     /// Homogenised section under a centred tensile N; stresses come straight from N over the
-    /// homogenised area, and no strains are computed.
+    /// homogenised area, and strains from the stresses.
     /// </summary>
     class TensRectNFissEATrac
     {
@@ -49,6 +49,10 @@ namespace Programa_ELUt.Rectangular
             if (dadosRect.ArmInfExi) sigmaSInf = GetSigmaSInf();
             else sigmaSInf = 0;
             sigmaCInf = GetSigmaCInf();
+            extCSup = sigmaCSup * coefHomogen / (aco.Es * 1e6);
+            extSSup = sigmaSSup / (aco.Es * 1e6);
+            extSInf = sigmaSInf / (aco.Es * 1e6);
+            extCInf = sigmaCInf * coefHomogen / (aco.Es * 1e6);
             x = 0;
             nCr = GetNCr();
             AddReg();
@@ -90,7 +94,6 @@ namespace Programa_ELUt.Rectangular
             reg = Registo.AddNextLineText(reg, "N = " + n.ToString("N2") + " kN");
             reg = Registo.AddNextLineText(reg, "α = " + coefHomogen.ToString("N2"));
             reg = Registo.AddNextLineText(reg, "Área de betão homogeneizada = " + areaBetaoHomog.ToString("N4") + " m2");
-            // The strain fields are never assigned, so these lines log the default value of zero.
             reg = Registo.AddNextLineText(reg, "εc = " + extCSup.ToString("N6") + " m");
             if (dadosRect.ArmSupExi) reg = Registo.AddNextLineText(reg, "εs' = " + extSSup.ToString("N6") + " m");
             if (dadosRect.ArmInfExi) reg = Registo.AddNextLineText(reg, "εs = " + extSInf.ToString("N6") + " m");

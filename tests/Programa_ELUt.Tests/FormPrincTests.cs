@@ -137,6 +137,9 @@ namespace Programa_ELUt.Tests
         public void Ferramentas_CalculoDeTensoes_VerificaOElementoDaJanela()
         {
             FormPrinc janela = Arrancar();
+            // Forces typed after the last verification: bending alone, which cracks the section.
+            Controlo<CheckBox>(janela, "chbN").Checked = false;
+            Controlo<TextBox>(janela, "tbMCombCar").Text = "200";
             string estado = null;
             var dialogos = Responder(ferramenta =>
             {
@@ -147,7 +150,7 @@ namespace Programa_ELUt.Tests
             janela.Dispose();
 
             Assert.IsType<ToolTens>(Assert.Single(dialogos));
-            Assert.Equal("Não fissurada", estado);
+            Assert.Equal("Fissurada", estado);
         }
 
         [Fact]

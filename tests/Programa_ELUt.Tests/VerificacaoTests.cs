@@ -15,9 +15,10 @@ namespace Programa_ELUt.Tests
         static readonly double Alfa = 200 / (22 * Math.Pow(3.8, 0.3));                 // Es / Ecm = 6.09
         static readonly double AsInf = 4 * Math.PI * 0.008 * 0.008, AsSup = 2 * Math.PI * 0.006 * 0.006;
 
-        static FormPrinc Verificar(string seccao, bool comN, bool comM, bool traccao, string n, string m)
+        static FormPrinc Verificar(string seccao, bool comN, bool comM, bool traccao, string n, string m, Action<FormPrinc> preparar = null)
         {
             FormPrinc janela = Arrancar();
+            preparar?.Invoke(janela);
             Controlo<ComboBox>(janela, "cmbGeometria").SelectedItem = seccao;
             Controlo<CheckBox>(janela, "chbN").Checked = comN;
             Controlo<CheckBox>(janela, "chbM").Checked = comM;
@@ -83,6 +84,28 @@ namespace Programa_ELUt.Tests
             Assert.False(verificacoes.WMaxTI);
             Assert.True(Campo<bool>(janela, "defAplic"));
             janela.Dispose();
+        }
+
+        [Fact]
+        public void ModoArea_FendasComODiametroEquivalenteEONaoComOUltimoVarao()
+        {
+            // The dialog in area mode stores the area and Φeq of 4Φ16 and leaves the last bar diameter.
+            Func<Action<FormPrinc>, string> wk = preparar =>
+            {
+                FormPrinc janela = Verificar("Rectangular", false, true, false, "0", "200", preparar);
+                string valor = Controlo<Label>(janela, "lbWkTIVal").Text;
+                janela.Dispose();
+                return valor;
+            };
+            string emArea = wk(janela =>
+            {
+                DadosRect dados = Campo<DadosRect>(janela, "dadosRect");
+                dados.VarInfSel = false;
+                dados.DiametroInf = 0.025;
+                dados.AreaAcoInf = AsInf;
+                dados.DiamEqInf = 0.016;
+            });
+            Assert.Equal(wk(null), emArea);
         }
 
         [Fact]

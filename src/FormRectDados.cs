@@ -887,7 +887,8 @@ namespace Programa_ELUt
 
         /// <summary>
         /// Checks that width, height and the bar diameters in use parse, that those diameters fit
-        /// the Φeq boxes, and that the top steel in the chosen mode is not negative. Bottom steel is checked by VerArmTrac.
+        /// the Φeq boxes, and that the top steel in the chosen mode is not negative. Bottom steel
+        /// is checked by VerArmTrac.
         /// </summary>
         private void VerDadInt()
         {
